@@ -1,0 +1,604 @@
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+{
+	/// <summary>
+	/// Maps the wire integer to give_gift_user_type_code; only 0 (TargetPlayer) and 1
+	/// (TargetPlayerTeam) are accepted, and any other value, including a negative one, makes the
+	/// reader throw an enum exception.
+	/// </summary>
+	private static global::vr_app_sns_proto.give_gift_user_type_code Read(global::vr_app_sns_proto.give_gift_user_type_code x, global::ProtoBuf.ProtoReader source)
+    {
+        // y starts at the enum default so the method has a value to return on the path where
+        // ThrowEnumException is called.
+        global::vr_app_sns_proto.give_gift_user_type_code y = default(global::vr_app_sns_proto.give_gift_user_type_code);
+		int tmp = source.ReadInt32();
+		switch((int)tmp)
+		{
+			case (int)0: y = global::vr_app_sns_proto.give_gift_user_type_code.TargetPlayer; break;
+			case (int)1: y = global::vr_app_sns_proto.give_gift_user_type_code.TargetPlayerTeam; break;
+			default: source.ThrowEnumException(typeof(global::vr_app_sns_proto.give_gift_user_type_code), tmp); break;
+		}
+		return y;
+    }
+    /// <summary>
+    /// Writes GiveGiftUserBroad field by field in tag order 1 to 12; numeric fields equal to 0 and
+    /// byte-array fields that are null are left off the wire, so a reader sees them as defaults.
+    /// </summary>
+    private static void Write(global::vr_app_sns_proto.GiveGiftUserBroad obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is serialized; a subclass instance is rejected because its extra
+        // members would otherwise be silently dropped.
+        if((object)obj.GetType() != (object)typeof(global::vr_app_sns_proto.GiveGiftUserBroad)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserBroad), obj.GetType());
+		uint args0 = (uint)obj.appid;
+        if(args0 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
+        }
+		uint args1 = (uint)obj.room_id;
+        if(args1 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
+        }
+		uint args2 = (uint)obj.gift_id;
+        if(args2 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
+        }
+		uint args3 = (uint)obj.target_type;
+        if(args3 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
+        }
+		// An empty but non-null array is still written, as a field with length 0, which is
+		// different from null, which writes nothing.
+		byte[] args4 = (byte[])obj.gift_target;
+        if(args4 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args4, dest);
+        }
+		uint args5 = (uint)obj.battle_id;
+        if(args5 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args5, dest);
+        }
+		uint args6 = (uint)obj.world_id;
+        if(args6 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args6, dest);
+        }
+		byte[] args7 = (byte[])obj.nick;
+        if(args7 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args7, dest);
+        }
+		byte[] args8 = (byte[])obj.logo_url;
+        if(args8 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args8, dest);
+        }
+		byte[] args9 = (byte[])obj.uuid;
+        if(args9 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args9, dest);
+        }
+		uint args10 = (uint)obj.inner_id;
+        if(args10 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
+        }
+		byte[] args11 = (byte[])obj.user_team;
+        if(args11 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args11, dest);
+        }
+        // Unknown fields kept from an earlier read are written back after the known ones, so data
+        // from a newer peer survives a round trip.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads GiveGiftUserBroad; obj may be null, in which case an instance is created lazily on the
+    /// first field and noted with the reader so references to it resolve.
+    /// </summary>
+    private static global::vr_app_sns_proto.GiveGiftUserBroad Read(global::vr_app_sns_proto.GiveGiftUserBroad obj, global::ProtoBuf.ProtoReader source)
+    {
+		int num; byte[] args;
+        // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop;
+        // fields can arrive in any order and a repeated tag overwrites the earlier value.
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.appid = source.ReadUInt32();
+                    break;
+                }
+                case 2:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.room_id = source.ReadUInt32();
+                    break;
+                }
+                case 3:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.gift_id = source.ReadUInt32();
+                    break;
+                }
+                case 4:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.target_type = source.ReadUInt32();
+                    break;
+                }
+                case 5:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    // AppendBytes appends to whatever gift_target already holds, so reading into
+                    // an existing object with this field set concatenates the bytes instead of
+                    // replacing them.
+                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.gift_target, source);
+                    // The field is only replaced when AppendBytes returns an array, so a null
+                    // result keeps the previous value.
+                    if(args != null) obj.gift_target = args;
+                    break;
+                }
+                case 6:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.battle_id = source.ReadUInt32();
+                    break;
+                }
+                case 7:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.world_id = source.ReadUInt32();
+                    break;
+                }
+                case 8:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.nick, source);
+                    if(args != null) obj.nick = args;
+                    break;
+                }
+                case 9:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.logo_url, source);
+                    if(args != null) obj.logo_url = args;
+                    break;
+                }
+                case 10:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.uuid, source);
+                    if(args != null) obj.uuid = args;
+                    break;
+                }
+                case 11:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.inner_id = source.ReadUInt32();
+                    break;
+                }
+                case 12:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.user_team, source);
+                    if(args != null) obj.user_team = args;
+                    break;
+                }
+                // Unrecognised tags are stored as extension data on obj instead of failing the
+                // read, which lets older clients accept messages with new fields.
+                default:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    source.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        // An input with no fields at all still returns a new, noted instance with every field at
+        // its default, never null.
+        if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+
+        return obj;
+    }
+    /// <summary>
+    /// Writes GiveGiftUserReq; the tag numbers differ from GiveGiftUserBroad (for example nick is 6
+    /// here and 8 there), so the two message types cannot share a writer or reader.
+    /// </summary>
+    private static void Write(global::vr_app_sns_proto.GiveGiftUserReq obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        if((object)obj.GetType() != (object)typeof(global::vr_app_sns_proto.GiveGiftUserReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserReq), obj.GetType());
+		uint args0 = (uint)obj.appid;
+        if(args0 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
+        }
+		uint args1 = (uint)obj.room_id;
+        // room_id is written even when it is 0, unlike appid, so the field is always on the wire;
+        // making it conditional would change the encoded bytes and lose the difference between
+        // "absent" and "zero" for any reader that checks presence.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
+		uint args2 = (uint)obj.gift_id;
+        // gift_id is also written unconditionally, so a request with gift_id 0 still carries field
+        // 3; keep this in step with room_id if the required fields change.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
+		uint args3 = (uint)obj.target_type;
+        if(args3 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
+        }
+		byte[] args4 = (byte[])obj.gift_target;
+        if(args4 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args4, dest);
+        }
+		byte[] args5 = (byte[])obj.nick;
+        if(args5 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args5, dest);
+        }
+		byte[] args6 = (byte[])obj.logo_url;
+        if(args6 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args6, dest);
+        }
+		uint args7 = (uint)obj.battle_id;
+        if(args7 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args7, dest);
+        }
+		uint args8 = (uint)obj.world_id;
+        if(args8 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args8, dest);
+        }
+		// target_team exists only on the request and goes out as field 10; in the broadcast, tag
+		// 10 is uuid.
+		byte[] args9 = (byte[])obj.target_team;
+        if(args9 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args9, dest);
+        }
+		uint args10 = (uint)obj.inner_id;
+        if(args10 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
+        }
+		// user_type is carried as a plain uint here, and 0 is omitted like the other optional
+		// numbers.
+		uint args11 = (uint)obj.user_type;
+        if(args11 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args11, dest);
+        }
+		byte[] args12 = (byte[])obj.user_team;
+        if(args12 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args12, dest);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads GiveGiftUserReq with the same lazy-creation and extension rules as the broadcast
+    /// reader; room_id and gift_id stay 0 if the sender left them out, because nothing here
+    /// enforces them.
+    /// </summary>
+    private static global::vr_app_sns_proto.GiveGiftUserReq Read(global::vr_app_sns_proto.GiveGiftUserReq obj, global::ProtoBuf.ProtoReader source)
+    {
+		int num; byte[] args;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.appid = source.ReadUInt32();
+                    break;
+                }
+                case 2:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.room_id = source.ReadUInt32();
+                    break;
+                }
+                case 3:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.gift_id = source.ReadUInt32();
+                    break;
+                }
+                case 4:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.target_type = source.ReadUInt32();
+                    break;
+                }
+                case 5:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    // As with the other byte fields, an already populated gift_target is appended
+                    // to rather than overwritten.
+                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.gift_target, source);
+                    if(args != null) obj.gift_target = args;
+                    break;
+                }
+                case 6:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.nick, source);
+                    if(args != null) obj.nick = args;
+                    break;
+                }
+                case 7:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.logo_url, source);
+                    if(args != null) obj.logo_url = args;
+                    break;
+                }
+                case 8:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.battle_id = source.ReadUInt32();
+                    break;
+                }
+                case 9:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.world_id = source.ReadUInt32();
+                    break;
+                }
+                case 10:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.target_team, source);
+                    if(args != null) obj.target_team = args;
+                    break;
+                }
+                case 11:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.inner_id = source.ReadUInt32();
+                    break;
+                }
+                case 12:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.user_type = source.ReadUInt32();
+                    break;
+                }
+                case 13:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.user_team, source);
+                    if(args != null) obj.user_team = args;
+                    break;
+                }
+                default:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    source.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+
+        return obj;
+    }
+    /// <summary>
+    /// Writes GiveGiftUserRsp: result (tag 1) is always present, and cur_point (tag 2) only when
+    /// non-zero.
+    /// </summary>
+    private static void Write(global::vr_app_sns_proto.GiveGiftUserRsp obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        if((object)obj.GetType() != (object)typeof(global::vr_app_sns_proto.GiveGiftUserRsp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserRsp), obj.GetType());
+		uint args0 = (uint)obj.result;
+        // result is always emitted, even when 0, so a reply always contains field 1 and a reader
+        // can tell a zero result from a missing one; cur_point, by contrast, is dropped when 0.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
+		uint args1 = (uint)obj.cur_point;
+        if(args1 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads GiveGiftUserRsp; a message missing field 1 still yields result 0, because the reader
+    /// does not enforce that the field is present.
+    /// </summary>
+    private static global::vr_app_sns_proto.GiveGiftUserRsp Read(global::vr_app_sns_proto.GiveGiftUserRsp obj, global::ProtoBuf.ProtoReader source)
+    {
+		int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserRsp tmp = new global::vr_app_sns_proto.GiveGiftUserRsp(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.result = source.ReadUInt32();
+                    break;
+                }
+                case 2:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserRsp tmp = new global::vr_app_sns_proto.GiveGiftUserRsp(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    obj.cur_point = source.ReadUInt32();
+                    break;
+                }
+                default:
+                {
+                    if(obj==null) { global::vr_app_sns_proto.GiveGiftUserRsp tmp = new global::vr_app_sns_proto.GiveGiftUserRsp(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+                    source.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if(obj==null) { global::vr_app_sns_proto.GiveGiftUserRsp tmp = new global::vr_app_sns_proto.GiveGiftUserRsp(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+
+        return obj;
+    }
+    /// <summary>
+    /// Writes GiveGroupGiftUserBroad, tags 1 to 16; tags 1 to 9 share names with GiveGiftUserBroad
+    /// but not the same numbering after tag 4 (nick is 6 here, 8 there).
+    /// </summary>
+    private static void Write(global::vr_app_sns_proto.GiveGroupGiftUserBroad obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        if((object)obj.GetType() != (object)typeof(global::vr_app_sns_proto.GiveGroupGiftUserBroad)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGroupGiftUserBroad), obj.GetType());
+		uint args0 = (uint)obj.appid;
+        if(args0 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
+        }
+		uint args1 = (uint)obj.room_id;
+        if(args1 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
+        }
+		uint args2 = (uint)obj.gift_id;
+        if(args2 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
+        }
+		uint args3 = (uint)obj.target_type;
+        if(args3 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
+        }
+		byte[] args4 = (byte[])obj.gift_target;
+        if(args4 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args4, dest);
+        }
+		byte[] args5 = (byte[])obj.nick;
+        if(args5 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args5, dest);
+        }
+		byte[] args6 = (byte[])obj.logo_url;
+        if(args6 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args6, dest);
+        }
+		byte[] args7 = (byte[])obj.uuid;
+        if(args7 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args7, dest);
+        }
+		uint args8 = (uint)obj.inner_id;
+        if(args8 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args8, dest);
+        }
+		// total_point and total_user_num are dropped when 0, so a group with no points or users
+		// yet sends neither field.
+		uint args9 = (uint)obj.total_point;
+        if(args9 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args9, dest);
+        }
+		uint args10 = (uint)obj.total_user_num;
+        if(args10 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
+        }
+		// status is cast to int and written with WriteInt32, not WriteUInt32 like the other
+		// varints, so a negative value takes the full ten-byte varint form; keep the reader on
+		// ReadInt32 to match.
+		int args11 = (int)obj.status;
+        if(args11 != (int)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(args11, dest);
+        }
+		// start_time is written as a 32-bit unsigned varint, and 0 is treated as unset and
+		// omitted.
+		uint args12 = (uint)obj.start_time;
+        if(args12 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args12, dest);
+        }
+		uint args13 = (uint)obj.user_type;
+        if(args13 != (uint)0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(args13, dest);
+        }
+		byte[] args14 = (byte[])obj.user_team;
+        if(args14 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(args14, dest);
+        }
+		// Each ActUserInfo in user_list becomes its own repeated field 16, length-delimited; a
+		// null list writes nothing and an empty list also writes nothing, so a reader cannot tell
+		// the two apart.
+		System.Collections.Generic.List<global::vr_app_sns_proto.ActUserInfo> args15 = (System.Collections.Generic.List<global::vr_app_sns_proto.ActUserInfo>)obj.user_list;
+        if(args15 != null)
+        {
+            // List order is kept on the wire, so a reader that appends repeated fields rebuilds
+            // the list in the same order.
+            foreach(global::vr_app_sns_proto.ActUserInfo loopIndex15 in args15)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
+                // StartSubItem must come before the nested Write and EndSubItem after it, so the
+                // writer can fill in the length prefix of the nested message; skipping or
+                // reordering either call corrupts every field that follows.
+                ProtoBuf.SubItemToken sk = global::ProtoBuf.ProtoWriter.StartSubItem(loopIndex15, dest);
+                Write(loopIndex15, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(sk, dest);
+            }
+        }
+        // Extension data goes after the repeated user_list entries, so preserved unknown fields
+        // are placed at the end of the message.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+}

@@ -1,0 +1,722 @@
+#pragma warning disable 1591, 0612, 3021
+using brocast_protos;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+
+    /// <summary>
+    /// Maps a raw wire number to a ClientTerminalType. The mapping is explicit rather than a cast,
+    /// so only listed numbers become enum values and every other number is an error, never an
+    /// unnamed enum value.
+    /// </summary>
+    private static brocast_protos.ClientTerminalType Read(brocast_protos.ClientTerminalType value, ProtoBuf.ProtoReader source) {
+        // The incoming value is ignored. The result depends only on the number read here, and that
+        // number is read as a signed 32-bit value, so a negative number also lands in the default
+        // case.
+        int raw = source.ReadInt32();
+        switch (raw)
+        {
+            case 0:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_UNKNOWN_SYSTEM;
+                break;
+            case 1:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID;
+                break;
+            case 2:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS;
+                break;
+            case 3:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_WEB_VIEW;
+                break;
+            case 4:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_APPLET;
+                break;
+            case 5:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_WAP;
+                break;
+            case 6:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_HARMONYOS;
+                break;
+            case 7:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_COCOS;
+                break;
+            case 8:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOSHD;
+                break;
+            case 9:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IPAD;
+                break;
+            case 10:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_COCOSHD;
+                break;
+            case 11:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_FLUTTER;
+                break;
+            case 12:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROIDHD;
+                break;
+            case 13:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_APPLET_ANDROID;
+                break;
+            case 14:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_APPLET_IOS;
+                break;
+            case 15:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_FLUTTER_OLD;
+                break;
+            case 16:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_K12;
+                break;
+            case 17:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_K12;
+                break;
+            case 18:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_HARMONYOS_K12;
+                break;
+            case 19:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_COCOS_K12;
+                break;
+            case 20:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROIDTABLET;
+                break;
+            case 21:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOSTABLET;
+                break;
+            case 22:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_HARMONYOS_TABLET;
+                break;
+            case 23:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_HARMONYOS_HD;
+                break;
+            case 24:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_HARMONYOS_PHONE;
+                break;
+            case 25:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_DRM;
+                break;
+            case 26:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_DRM;
+                break;
+            case 27:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_ENGINEERING;
+                break;
+            case 28:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROIDTABLET_SUPERPEN;
+                break;
+            case 29:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_SPORT;
+                break;
+            case 30:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_SPORT;
+                break;
+            case 31:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_WEB_SPORT;
+                break;
+            case 32:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_MINI_PROGRAM;
+                break;
+            case 33:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_K6;
+                break;
+            case 34:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_K6;
+                break;
+            case 35:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_MINI_PROGRAM_K6;
+                break;
+            case 36:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_LAIYULE;
+                break;
+            case 37:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_LAIYULE;
+                break;
+            case 38:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_VKID_ELTSSTF;
+                break;
+            case 39:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_ELTSSTF;
+                break;
+            case 40:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_MINI_PROGRAM_PINTU;
+                break;
+            case 41:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_SYNCTOGETHER;
+                break;
+            case 42:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_VOCAPRONOUNCE;
+                break;
+            case 43:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_VOCAPRONOUNCE;
+                break;
+            case 44:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_TENSORTUTORIAL;
+                break;
+            case 45:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_RESERVED_45;
+                break;
+            case 46:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_RESERVED_46;
+                break;
+            case 47:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_RESERVED_47;
+                break;
+            case 48:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_RESERVED_48;
+                break;
+            case 49:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_RESERVED_49;
+                break;
+            case 50:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_EXCITATION;
+                break;
+            case 51:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_EXCITATION;
+                break;
+            case 52:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_MORALEDUCATION;
+                break;
+            case 53:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_MORALEDUCATION;
+                break;
+            case 54:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_TENSORTUTORIAL;
+                break;
+            case 55:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_MODELTIME;
+                break;
+            case 56:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_MODELTIME;
+                break;
+            case 57:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_BILING;
+                break;
+            case 58:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_BILING;
+                break;
+            case 59:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_TOEFLINFORMATION;
+                break;
+            case 60:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_TOEFLINFORMATION;
+                break;
+            case 61:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_MINISTUDY;
+                break;
+            case 62:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_MINISTUDY;
+                break;
+            case 63:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_KEDAXIAOYOU;
+                break;
+            case 64:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_KEDAXIAOYOU;
+                break;
+            case 65:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_KEDAXIZI;
+                break;
+            case 66:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_KEDAXIZI;
+                break;
+            case 67:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_COURSEIDIOM;
+                break;
+            case 68:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_COURSEIDIOM;
+                break;
+            case 69:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_MANMAN;
+                break;
+            case 70:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_MANMAN;
+                break;
+            case 71:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_ITUTOR;
+                break;
+            case 72:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_ITUTOR;
+                break;
+            case 73:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_UPEDU;
+                break;
+            case 74:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_UPEDU;
+                break;
+            case 75:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_SYSTEMNOTIFY;
+                break;
+            case 76:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_MORAL_EDUCATION_MEETING;
+                break;
+            case 77:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_MORAL_EDUCATION_MEETING;
+                break;
+            case 78:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_LANGUAGECT;
+                break;
+            case 79:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_LANGUAGECT;
+                break;
+            case 80:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_JIAOYUDADA;
+                break;
+            case 81:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_JIAOYUDADA;
+                break;
+            case 82:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_U17;
+                break;
+            case 83:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_U17;
+                break;
+            case 84:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_ENGLISH_Ceremony;
+                break;
+            case 150:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_PAD_UNKNOWN_SYSTEM;
+                break;
+            case 151:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_PAD_ANDROID;
+                break;
+            case 152:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_PAD_WINDOWS;
+                break;
+            case 153:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_PAD_IPAD;
+                break;
+            case 301:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_TV_UNKNOWN_SYSTEM;
+                break;
+            case 302:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_TV_ANDROID;
+                break;
+            case 303:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_TV_UOS;
+                break;
+            case 304:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_TV_LINUX;
+                break;
+            case 601:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_BACKEND_JAVA;
+                break;
+            case 602:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_BACKEND_PYTHON;
+                break;
+            case 603:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_BACKEND_GO;
+                break;
+            case 604:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_BACKEND_CPP;
+                break;
+            case 605:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_FRONTEND_SCRM;
+                break;
+            case 606:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_FRONTEND_ERP;
+                break;
+            case 607:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_OTHERS;
+                break;
+            case 701:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_WEB_FRONTEND_BROWSER_NORMAL;
+                break;
+            case 702:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_WEB_FRONTEND_BROWSER_MATLAB;
+                break;
+            case 801:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_ANABLE_UNKNOWN_SYSTEM;
+                break;
+            case 802:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_ANABLE_DEVICE;
+                break;
+            case 1001:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_UNKNOWN_UNKNOWN_SYSTEM;
+                break;
+            case 1002:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SAAS_ANDROID;
+                break;
+            case 1003:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SAAS_IOS;
+                break;
+            case 1101:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_CAT;
+                break;
+            case 1102:
+                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_VC;
+                break;
+            default:
+                // Any number without a case throws, including the gaps between the numbered
+                // blocks. For example, 85 through 149 and 154 through 300 are rejected even though
+                // values on both sides are valid. A new terminal type needs both an enum member
+                // and a case here, or messages carrying it fail to parse.
+                source.ThrowEnumException(typeof(brocast_protos.ClientTerminalType), raw);
+                break;
+        }
+        return value;
+    }
+    private static void Write(brocast_protos.ExpressMsg instance, ProtoBuf.ProtoWriter dest) {
+        // Only the exact ExpressMsg type is accepted. A derived instance throws here, because this
+        // writer knows only the base fields and would silently drop anything a subtype adds.
+        if (!ReferenceEquals(instance.GetType(), typeof(brocast_protos.ExpressMsg))) ThrowUnexpectedSubtype(typeof(brocast_protos.ExpressMsg), instance.GetType());
+        uint val0 = instance.business_type;
+        // Fields 1 and 4 are written even when zero, so a zero business_type or msg_seq is still
+        // on the wire. Field 5 below is omitted when zero, so a reader cannot tell a zero
+        // broadcast_id from an absent one.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        var tmp1 = instance.title;
+        // Only a null array is skipped. An empty array is still written as field 2 with length
+        // zero.
+        if (tmp1 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp1, dest);
+        }
+        var tmp2 = instance.content;
+        if (tmp2 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp2, dest);
+        }
+        uint val3 = instance.msg_seq;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+        var tmp3 = instance.broadcast_id;
+        if (tmp3 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp3, dest);
+        }
+        // Extension data goes last, after the known fields, carrying any unknown fields captured
+        // by Read.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static brocast_protos.ExpressMsg Read(brocast_protos.ExpressMsg instance, ProtoBuf.ProtoReader source) {
+        int field;
+        // Fields may arrive in any order and may repeat. For a repeated scalar field the last
+        // occurrence wins, because each case simply overwrites the property.
+        while ((field = source.ReadFieldHeader()) > 0) switch (field) {
+            case 1:
+                // The instance is created only when the first field is seen, and it is registered
+                // with the reader before being filled. Each case repeats this check because any
+                // field can be the first one on the wire.
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.ExpressMsg(), source);
+                instance.business_type = source.ReadUInt32();
+                break;
+            case 2:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.ExpressMsg(), source);
+                {
+                    // AppendBytes is handed the current array. If field 2 appears more than once,
+                    // the occurrences are joined together rather than the last one replacing the
+                    // others. A null result leaves the existing title untouched.
+                    var tmp = ProtoBuf.ProtoReader.AppendBytes(instance.title, source);
+                    if (tmp != null) instance.title = tmp;
+                }
+                break;
+            case 3:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.ExpressMsg(), source);
+                {
+                    var tmp = ProtoBuf.ProtoReader.AppendBytes(instance.content, source);
+                    if (tmp != null) instance.content = tmp;
+                }
+                break;
+            case 4:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.ExpressMsg(), source);
+                instance.msg_seq = source.ReadUInt32();
+                break;
+            case 5:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.ExpressMsg(), source);
+                instance.broadcast_id = source.ReadUInt32();
+                break;
+            default:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.ExpressMsg(), source);
+                // Unknown field numbers are kept as extension data rather than dropped. Write
+                // re-emits them, so a message round-trips through an older schema without losing
+                // fields.
+                source.AppendExtensionData(instance);
+                break;
+        }
+        // An empty stream still yields an object with default values, never null, so callers don't
+        // need a null check after reading.
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.ExpressMsg(), source);
+        return instance;
+    }
+
+    /// <summary>
+    /// A PushNotify is a list of opaque byte blobs. Each blob is written as its own field 1 entry,
+    /// one header per element, so the order of the list is the order on the wire.
+    /// </summary>
+    private static void Write(brocast_protos.PushNotify instance, ProtoBuf.ProtoWriter dest) {
+        if (!ReferenceEquals(instance.GetType(), typeof(brocast_protos.PushNotify))) ThrowUnexpectedSubtype(typeof(brocast_protos.PushNotify), instance.GetType());
+        var tmp3 = instance.body;
+        // A null body writes nothing, and so does an empty list. After a round trip the two cases
+        // can't be told apart.
+        if (tmp3 != null)
+        {
+            var tmp = tmp3;
+            foreach (var val1 in tmp)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteBytes(val1, dest);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static brocast_protos.PushNotify Read(brocast_protos.PushNotify instance, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) switch (field) {
+            case 1:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.PushNotify(), source);
+                {
+                    var local = instance.body;
+                    if (local == null) local = new System.Collections.Generic.List<byte[]>();
+                    // After the first element, the loop keeps consuming entries while the next
+                    // header has the same field number. Runs of field 1 are read in one pass. A
+                    // later, separate run of field 1 enters this case again.
+                    var lastField = source.FieldNumber;
+                    // A null seed means every element gets a fresh array, so repeated entries stay
+                    // separate list items and are not joined together as the single-valued bytes
+                    // fields are.
+                    do { local.Add(ProtoBuf.ProtoReader.AppendBytes(null, source)); }
+                    while (source.TryReadFieldHeader(lastField));
+                }
+                break;
+            default:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.PushNotify(), source);
+                source.AppendExtensionData(instance);
+                break;
+        }
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.PushNotify(), source);
+        return instance;
+    }
+
+    private static void Write(brocast_protos.Room_EnterReq instance, ProtoBuf.ProtoWriter dest) {
+        if (!ReferenceEquals(instance.GetType(), typeof(brocast_protos.Room_EnterReq))) ThrowUnexpectedSubtype(typeof(brocast_protos.Room_EnterReq), instance.GetType());
+        // roomid is always written, even when zero. sub_roomid, gameid, client_type, source_type
+        // and live_type are written only when non-zero, so zero is their implied default on the
+        // reading side.
+        uint val0 = instance.roomid;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        var tmp1 = instance.sub_roomid;
+        if (tmp1 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
+        }
+        var tmp2 = instance.uuid;
+        // uuid and nick are raw bytes here, not strings. Null skips the field, while an empty
+        // array is still sent.
+        if (tmp2 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp2, dest);
+        }
+        var tmp3 = instance.nick;
+        if (tmp3 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp3, dest);
+        }
+        var tmp4 = instance.gameid;
+        if (tmp4 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp4, dest);
+        }
+        // client_type goes out as a plain unsigned number. It is not checked against
+        // ClientTerminalType, so any value passes through on writing.
+        var tmp5 = instance.client_type;
+        if (tmp5 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp5, dest);
+        }
+        var tmp6 = instance.source_type;
+        if (tmp6 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp6, dest);
+        }
+        var tmp7 = instance.live_type;
+        if (tmp7 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp7, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static brocast_protos.Room_EnterReq Read(brocast_protos.Room_EnterReq instance, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) switch (field) {
+            case 1:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterReq(), source);
+                instance.roomid = source.ReadUInt32();
+                break;
+            case 2:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterReq(), source);
+                instance.sub_roomid = source.ReadUInt32();
+                break;
+            case 3:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterReq(), source);
+                {
+                    // As with the other bytes fields, a repeated field 3 or 4 is joined together
+                    // with what is already stored rather than replaced.
+                    var tmp = ProtoBuf.ProtoReader.AppendBytes(instance.uuid, source);
+                    if (tmp != null) instance.uuid = tmp;
+                }
+                break;
+            case 4:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterReq(), source);
+                {
+                    var tmp = ProtoBuf.ProtoReader.AppendBytes(instance.nick, source);
+                    if (tmp != null) instance.nick = tmp;
+                }
+                break;
+            case 5:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterReq(), source);
+                instance.gameid = source.ReadUInt32();
+                break;
+            case 6:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterReq(), source);
+                // Read back as a plain unsigned number with no enum check. An unlisted terminal
+                // number is accepted here, unlike in the ClientTerminalType reader above.
+                instance.client_type = source.ReadUInt32();
+                break;
+            case 7:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterReq(), source);
+                instance.source_type = source.ReadUInt32();
+                break;
+            case 8:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterReq(), source);
+                instance.live_type = source.ReadUInt32();
+                break;
+            default:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterReq(), source);
+                source.AppendExtensionData(instance);
+                break;
+        }
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterReq(), source);
+        return instance;
+    }
+
+    private static void Write(brocast_protos.Room_EnterRsp instance, ProtoBuf.ProtoWriter dest) {
+        if (!ReferenceEquals(instance.GetType(), typeof(brocast_protos.Room_EnterRsp))) ThrowUnexpectedSubtype(typeof(brocast_protos.Room_EnterRsp), instance.GetType());
+        // result is always written, even when zero, so a zero result is explicit on the wire.
+        // roomid and sub_roomid below are omitted when zero.
+        uint val0 = instance.result;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        var tmp1 = instance.errMsg;
+        if (tmp1 != null)
+        {
+            // Both null and empty errMsg are omitted. A reader then leaves errMsg at whatever
+            // default the type has, so an empty message and a missing one look the same after a
+            // round trip.
+            if (!string.Equals(tmp1, ""))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+            }
+        }
+        var tmp2 = instance.roomid;
+        if (tmp2 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp2, dest);
+        }
+        var tmp3 = instance.sub_roomid;
+        if (tmp3 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp3, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static brocast_protos.Room_EnterRsp Read(brocast_protos.Room_EnterRsp instance, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) switch (field) {
+            case 1:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterRsp(), source);
+                instance.result = source.ReadUInt32();
+                break;
+            case 2:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterRsp(), source);
+                {
+                    // Unlike the bytes fields, a repeated field 2 replaces the earlier string and
+                    // is not appended to it.
+                    var tmp = source.ReadString();
+                    if (tmp != null) instance.errMsg = tmp;
+                }
+                break;
+            case 3:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterRsp(), source);
+                instance.roomid = source.ReadUInt32();
+                break;
+            case 4:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterRsp(), source);
+                instance.sub_roomid = source.ReadUInt32();
+                break;
+            default:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterRsp(), source);
+                source.AppendExtensionData(instance);
+                break;
+        }
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_EnterRsp(), source);
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a Room_HelloReq message.
+    /// </summary>
+    private static void Write(brocast_protos.Room_HelloReq instance, ProtoBuf.ProtoWriter dest) {
+        if (!ReferenceEquals(instance.GetType(), typeof(brocast_protos.Room_HelloReq))) ThrowUnexpectedSubtype(typeof(brocast_protos.Room_HelloReq), instance.GetType());
+        // roomid, sub_roomid and cur_time are always written, even when zero. cur_time is a 32-bit
+        // unsigned value, so whatever the caller puts there must fit that range.
+        uint val0 = instance.roomid;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        uint val1 = instance.sub_roomid;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+        uint val2 = instance.cur_time;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        var tmp3 = instance.uuid;
+        if (tmp3 != null)
+        {
+            // uuid is a string in this message but raw bytes in Room_EnterReq, so the same field
+            // name has a different wire meaning in the two messages. Null and empty are both
+            // omitted.
+            if (!string.Equals(tmp3, ""))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(tmp3, dest);
+            }
+        }
+        var tmp4 = instance.gameid;
+        if (tmp4 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp4, dest);
+        }
+        // Fields 5 to 7 are written only when non-zero, the same as the matching fields of
+        // Room_EnterReq. This message has no live_type field.
+        var tmp5 = instance.client_type;
+        if (tmp5 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp5, dest);
+        }
+        var tmp6 = instance.source_type;
+        if (tmp6 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp6, dest);
+        }
+        // Unknown fields captured on read are re-emitted last, keeping round trips lossless.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+}
