@@ -14,23 +14,23 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         if (message.GetType() != typeof(vr_app_data_proto.GetHeroEyeInfoReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.GetHeroEyeInfoReq), message.GetType());
         uint battleId = message.battle_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(battleId, writer);
         uint worldId = message.world_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(worldId, writer);
         uint heroId = message.hero_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(heroId, writer);
         uint gameTime = message.game_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(gameTime, writer);
         uint needLatestData = message.need_latest_data;
         // need_latest_data is omitted when it is zero, while fields 1–4 are always written, even
         // as zero. A reader that never sees field 5 keeps the type's default for it.
         if (needLatestData != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(needLatestData, writer);
         }
         // Unknown fields kept from an earlier read are written back after the known fields. Data
@@ -134,7 +134,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         if (message.GetType() != typeof(vr_app_data_proto.GetHeroEyeInfoRsp))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.GetHeroEyeInfoRsp), message.GetType());
         uint result = message.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
         System.Collections.Generic.List<vr_app_data_proto.EyeInfo> list = message.eye_list;
         // A null or empty eye_list writes no field-2 entries. A reader then sees the list as
@@ -226,23 +226,23 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         if (message.GetType() != typeof(vr_app_data_proto.GetHeroHotPosReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.GetHeroHotPosReq), message.GetType());
         uint battleId = message.battle_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(battleId, writer);
         uint worldId = message.world_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(worldId, writer);
         uint heroId = message.hero_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(heroId, writer);
         uint gameTime = message.game_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(gameTime, writer);
         uint needLatestData = message.need_latest_data;
         // Field 5 is written only when it is non-zero. The other scalars are written even when
         // they are zero.
         if (needLatestData != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(needLatestData, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
@@ -332,7 +332,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         if (message.GetType() != typeof(vr_app_data_proto.GetHeroHotPosRsp))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.GetHeroHotPosRsp), message.GetType());
         uint result = message.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
         System.Collections.Generic.List<vr_app_data_proto.PosInfo> list = message.hos_list;
         // A null or empty hos_list writes no field-2 entries.
@@ -419,10 +419,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         if (message.GetType() != typeof(vr_app_data_proto.GetHeroPosReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.GetHeroPosReq), message.GetType());
         uint battleId = message.battle_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(battleId, writer);
         uint worldId = message.world_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(worldId, writer);
         System.Collections.Generic.List<uint> heroIds = message.hero_ids;
         // A null hero_ids writes nothing. Each id gets its own field-3 header, in the unpacked
@@ -431,22 +431,22 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             foreach (uint heroId in heroIds)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(heroId, writer);
             }
         }
         uint startTime = message.start_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(startTime, writer);
         uint endTime = message.end_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(endTime, writer);
         uint needLatestData = message.need_latest_data;
         // Field 6 is written only when it is non-zero. Example: a value of 0 adds no bytes, and a
         // value of 1 adds a header byte plus a one-byte varint.
         if (needLatestData != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(needLatestData, writer);
         }
         // Unknown fields kept from an earlier read are written back after the known fields.
@@ -510,7 +510,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     // In the packed shape, the length prefix sets the sub-item bounds. HasSubValue
                     // stops at that boundary, so an empty block adds no ids.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                         heroIds.Add(reader.ReadUInt32());
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
@@ -578,26 +578,26 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         if (message.GetType() != typeof(vr_app_data_proto.GetHeroPosRsp))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.GetHeroPosRsp), message.GetType());
         uint result = message.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
         uint startTime = message.start_time;
         // start_time, end_time and interval are each omitted when they are zero. result (field 1)
         // is always written.
         if (startTime != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(startTime, writer);
         }
         uint endTime = message.end_time;
         if (endTime != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(endTime, writer);
         }
         uint interval = message.interval;
         if (interval != 0u)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(interval, writer);
         }
         System.Collections.Generic.List<vr_app_data_proto.HeroPosInfo> list = message.hero_pos_list;
@@ -719,12 +719,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             foreach (uint heroId in heroIdList)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(heroId, writer);
             }
         }
         uint gameId = message.game_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(gameId, writer);
         // Unknown fields kept from an earlier read are written back after the known fields.
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
@@ -762,7 +762,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     // In the packed shape, values are read until the length-prefixed block ends.
                     // EndSubItem then checks that the reader stopped exactly at that boundary.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                         heroIdList.Add(reader.ReadUInt32());
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
@@ -804,7 +804,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         if (message.GetType() != typeof(vr_app_data_proto.GetHeroResourceRsp))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.GetHeroResourceRsp), message.GetType());
         uint result = message.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
         System.Collections.Generic.List<vr_app_data_proto.HeroResource> list = message.resource_list;
         // A null or empty resource_list writes no field-2 entries.

@@ -103,19 +103,19 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         uint coordX = value.coord_x;
         if (coordX != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(coordX, writer);
         }
         uint coordY = value.coord_y;
         if (coordY != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(coordY, writer);
         }
         uint hotValue = value.hot_value;
         if (hotValue != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(hotValue, writer);
         }
         // This re-emits the unknown fields captured by Read's default branch, after the known
@@ -188,7 +188,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::vr_app_data_proto.race_status_code value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             default:
@@ -196,25 +196,25 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 // written as a raw integer.
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
                 break;
-            case global::vr_app_data_proto.race_status_code.race_status_unknown:
+            case global::vr_app_data_proto.race_status_code.RACE_INIT:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::vr_app_data_proto.race_status_code.race_status_no_started:
+            case global::vr_app_data_proto.race_status_code.RACE_PLAN:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::vr_app_data_proto.race_status_code.race_status_doing:
+            case global::vr_app_data_proto.race_status_code.RACE_LIVE_STATUS:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::vr_app_data_proto.race_status_code.race_status_over:
+            case global::vr_app_data_proto.race_status_code.RACE_GAMING_STATUS:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case global::vr_app_data_proto.race_status_code.race_status_delay:
+            case global::vr_app_data_proto.race_status_code.RACE_LIVE_END:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case global::vr_app_data_proto.race_status_code.race_status_abort:
+            case global::vr_app_data_proto.race_status_code.RACE_LIVE_UPLOAD:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case global::vr_app_data_proto.race_status_code.race_status_remove:
+            case global::vr_app_data_proto.race_status_code.RACE_RECORD_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
         }
@@ -236,25 +236,25 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 reader.ThrowEnumException(typeof(global::vr_app_data_proto.race_status_code), wireValue);
                 break;
             case 0:
-                result = global::vr_app_data_proto.race_status_code.race_status_unknown;
+                result = global::vr_app_data_proto.race_status_code.RACE_INIT;
                 break;
             case 1:
-                result = global::vr_app_data_proto.race_status_code.race_status_no_started;
+                result = global::vr_app_data_proto.race_status_code.RACE_PLAN;
                 break;
             case 2:
-                result = global::vr_app_data_proto.race_status_code.race_status_doing;
+                result = global::vr_app_data_proto.race_status_code.RACE_LIVE_STATUS;
                 break;
             case 3:
-                result = global::vr_app_data_proto.race_status_code.race_status_over;
+                result = global::vr_app_data_proto.race_status_code.RACE_GAMING_STATUS;
                 break;
             case 4:
-                result = global::vr_app_data_proto.race_status_code.race_status_delay;
+                result = global::vr_app_data_proto.race_status_code.RACE_LIVE_END;
                 break;
             case 5:
-                result = global::vr_app_data_proto.race_status_code.race_status_abort;
+                result = global::vr_app_data_proto.race_status_code.RACE_LIVE_UPLOAD;
                 break;
             case 6:
-                result = global::vr_app_data_proto.race_status_code.race_status_remove;
+                result = global::vr_app_data_proto.race_status_code.RACE_RECORD_INVALID;
                 break;
         }
         return result;
@@ -299,7 +299,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         uint roomId = value.room_id;
         if (roomId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(roomId, writer);
         }
         byte[] pic_url = value.pic_url;
@@ -323,37 +323,37 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         uint innerId = value.inner_id;
         if (innerId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(innerId, writer);
         }
         uint startTime = value.start_time;
         if (startTime != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(startTime, writer);
         }
         uint battleId = value.battle_id;
         if (battleId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(battleId, writer);
         }
         uint worldId = value.world_id;
         if (worldId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(worldId, writer);
         }
         uint roomId3d = value.room_id_3d;
         if (roomId3d != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(roomId3d, writer);
         }
         uint roomId2d = value.room_id_2d;
         if (roomId2d != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(roomId2d, writer);
         }
         byte[] race_name = value.race_name;
@@ -365,13 +365,13 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         uint raceWeek = value.race_week;
         if (raceWeek != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(raceWeek, writer);
         }
         uint raceType = value.race_type;
         if (raceType != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(raceType, writer);
         }
         byte[] vid = value.vid;
@@ -389,25 +389,25 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         uint endTime = value.end_time;
         if (endTime != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(endTime, writer);
         }
         uint team1Score = value.team1_score;
         if (team1Score != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(team1Score, writer);
         }
         uint team2Score = value.team2_score;
         if (team2Score != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(team2Score, writer);
         }
         uint gameId = value.game_id;
         if (gameId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(gameId, writer);
         }
         // This field is signed. A negative value is written by WriteInt32 as a ten-byte varint,
@@ -416,7 +416,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         int firstFrameTimestamp = value.first_frame_game_timestamp;
         if (firstFrameTimestamp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(firstFrameTimestamp, writer);
         }
         // race_status here is a plain uint and is not checked against race_status_code, so any
@@ -424,14 +424,14 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         uint raceStatus = value.race_status;
         if (raceStatus != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(raceStatus, writer);
         }
         // race_num is signed, so the same ten-byte encoding applies to negative values.
         int raceNum = value.race_num;
         if (raceNum != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(raceNum, writer);
         }
         // Unknown fields kept by Read are appended after field 26, so they follow the known fields
@@ -756,19 +756,19 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::vr_app_data_proto.ret_list_type value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
                 break;
-            case global::vr_app_data_proto.ret_list_type.ret_list_type_working:
+            case global::vr_app_data_proto.ret_list_type.LIVE_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::vr_app_data_proto.ret_list_type.ret_list_type_pass_done:
+            case global::vr_app_data_proto.ret_list_type.REPLAY_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::vr_app_data_proto.ret_list_type.ret_list_type_work_ready:
+            case global::vr_app_data_proto.ret_list_type.PLAN_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
         }
@@ -788,13 +788,13 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 reader.ThrowEnumException(typeof(global::vr_app_data_proto.ret_list_type), wireValue);
                 break;
             case 1:
-                result = global::vr_app_data_proto.ret_list_type.ret_list_type_working;
+                result = global::vr_app_data_proto.ret_list_type.LIVE_LIST;
                 break;
             case 2:
-                result = global::vr_app_data_proto.ret_list_type.ret_list_type_pass_done;
+                result = global::vr_app_data_proto.ret_list_type.REPLAY_LIST;
                 break;
             case 3:
-                result = global::vr_app_data_proto.ret_list_type.ret_list_type_work_ready;
+                result = global::vr_app_data_proto.ret_list_type.PLAN_LIST;
                 break;
         }
         return result;
@@ -806,8 +806,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::vr_app_data_proto.vr_app_data_cmd value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
-        if (value == global::vr_app_data_proto.vr_app_data_cmd.vr_app_data_cmd_user_regist)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        if (value == global::vr_app_data_proto.vr_app_data_cmd.CMD_VR_APP_DATA)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1136, writer);
         }
@@ -827,7 +827,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         int wireValue = reader.ReadInt32();
         if (wireValue == 1136)
         {
-            result = global::vr_app_data_proto.vr_app_data_cmd.vr_app_data_cmd_user_regist;
+            result = global::vr_app_data_proto.vr_app_data_cmd.CMD_VR_APP_DATA;
         }
         else
         {

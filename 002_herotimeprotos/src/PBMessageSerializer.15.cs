@@ -68,28 +68,28 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         vr_app_data_proto.vr_app_data_subcmd result = default(vr_app_data_proto.vr_app_data_subcmd);
         int token = source.ReadInt32();
         switch (token) {
-            case 1: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_match_info_req; break;
-            case 2: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_match_info_res; break;
-            case 3: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_vr_sp_change_req; break;
-            case 4: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_vr_sp_change_res; break;
-            case 5: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_send_gift_req; break;
-            case 6: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_send_gift_res; break;
-            case 7: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_send_redbag_req; break;
-            case 8: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_send_redbag_res; break;
-            case 9: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_buy_redbag_req; break;
-            case 10: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_buy_redbag_res; break;
-            case 11: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_point_change_push; break;
-            case 12: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_acthot_push_msg; break;
-            case 13: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_acthot_status; break;
-            case 14: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_acthot_info; break;
-            case 15: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_acthot_sponsor; break;
-            case 16: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_acthot_join; break;
-            case 17: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_task_status; break;
-            case 18: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_post_barrage_req; break;
-            case 19: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_post_barrage_res; break;
-            case 20: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_act_link_far_push; break;
-            case 21: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_act_give_vipmoney_push; break;
-            case 22: result = vr_app_data_proto.vr_app_data_subcmd.subcmd_act_notice_fans_push; break;
+            case 1: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_LIVE_DATA; break;
+            case 2: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_PLAYBACK_LIST; break;
+            case 3: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_CGVID_LIST; break;
+            case 4: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_HERO_RESOURCE; break;
+            case 5: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_HERO_EYE_INFO; break;
+            case 6: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_HERO_POS; break;
+            case 7: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_HERO_HOST_POS; break;
+            case 8: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_ECO_DIFF; break;
+            case 9: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_EXP_DIFF; break;
+            case 10: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_BANPICK_NOTICE; break;
+            case 11: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_BANPIC_INFO; break;
+            case 12: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_BATTLE_BY_INNERID; break;
+            case 13: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_RACE_PLAN; break;
+            case 14: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_RACE_LIST; break;
+            case 15: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_BATTLE_START_NOTICE; break;
+            case 16: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_BATTLE_END_NOTICE; break;
+            case 17: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_CURRENT_LIVE; break;
+            case 18: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_KDA_INFO; break;
+            case 19: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_BATTLE_INFO; break;
+            case 20: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_EQUIP_INFO; break;
+            case 21: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_DB_UPDATE_NOTICE; break;
+            case 22: result = vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_RACE_INFO; break;
             // An unknown token throws rather than falling back to the default, so a peer that
             // sends a newer subcommand number makes the whole message fail to read.
             default: source.ThrowEnumException(typeof(vr_app_data_proto.vr_app_data_subcmd), token); break;
@@ -118,10 +118,10 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         vr_app_data_proto.vr_app_err_code result = default(vr_app_data_proto.vr_app_err_code);
         int token = source.ReadInt32();
         switch (token) {
-            case 0: result = vr_app_data_proto.vr_app_err_code.ERR_NONE; break;
-            case 1: result = vr_app_data_proto.vr_app_err_code.ERR_NOT_LOGIN; break;
-            case 2: result = vr_app_data_proto.vr_app_err_code.ERR_NOT_SUPPORT; break;
-            case 3: result = vr_app_data_proto.vr_app_err_code.ERR_BAD_REQ; break;
+            case 0: result = vr_app_data_proto.vr_app_err_code.SUCCESS; break;
+            case 1: result = vr_app_data_proto.vr_app_err_code.DATA_NOT_EXISTS; break;
+            case 2: result = vr_app_data_proto.vr_app_err_code.PARAM_INVALID; break;
+            case 3: result = vr_app_data_proto.vr_app_err_code.SVR_INTERNAL_ERROR; break;
             // Any token other than 0 to 3 throws, so the default of ERR_NONE set earlier is
             // returned only when the token is actually 0.
             default: source.ThrowEnumException(typeof(vr_app_data_proto.vr_app_err_code), token); break;

@@ -233,7 +233,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
     /// </summary>
     private static void Write(vr_app_sns_proto.app_id_code instance, ProtoBuf.ProtoWriter dest) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if (instance == vr_app_sns_proto.app_id_code.app_id_code_PVR ) {
+        if (instance == vr_app_sns_proto.app_id_code.app_id_code_vr ) {
             ProtoWriter.WriteInt32(1, dest);
             return;
         }
@@ -247,7 +247,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         // back to a default.
         int num = source.ReadInt32();
         if (num == 1) {
-            return vr_app_sns_proto.app_id_code.app_id_code_PVR;
+            return vr_app_sns_proto.app_id_code.app_id_code_vr;
         }
         source.ThrowEnumException(typeof(vr_app_sns_proto.app_id_code), num);
         // This line is reached only if ThrowEnumException returns, and it exists to satisfy the

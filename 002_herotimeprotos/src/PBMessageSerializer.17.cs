@@ -15,7 +15,7 @@ public sealed partial class PBMessageSerializer : TypeModel
           var val0 = obj.result;
           // result is always written, even when zero, so the receiver can tell an explicit zero
           // result from a missing field.
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteUInt32(val0, dest);
           var val1 = obj.battle_point;
           // A null battle_point omits field 2 entirely; it is written as a length-delimited
@@ -89,37 +89,37 @@ public sealed partial class PBMessageSerializer : TypeModel
           // unset one and reads back as zero.
           if (val0 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val0, dest);
           }
           var val1 = obj.battle_id;
           if (val1 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val1, dest);
           }
           var val2 = obj.world_id;
           if (val2 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val2, dest);
           }
           var val3 = obj.start_idx;
           if (val3 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val3, dest);
           }
           var val4 = obj.get_num;
           if (val4 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val4, dest);
           }
           var val5 = obj.inner_id;
           if (val5 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val5, dest);
           }
           ProtoWriter.AppendExtensionData(obj, dest);
@@ -170,7 +170,7 @@ public sealed partial class PBMessageSerializer : TypeModel
       {
           if (obj.GetType() != typeof(vr_app_sns_proto.GetBattleVipListRsp)) ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetBattleVipListRsp), obj.GetType());
           var val0 = obj.result;
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteUInt32(val0, dest);
           var val1 = obj.vip_list;
           if (val1 != null)
@@ -193,7 +193,7 @@ public sealed partial class PBMessageSerializer : TypeModel
           // next_idx of zero is omitted, so a reader sees zero whether the sender set it or not.
           if (val2 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val2, dest);
           }
           ProtoWriter.AppendExtensionData(obj, dest);
@@ -255,13 +255,13 @@ public sealed partial class PBMessageSerializer : TypeModel
           var val0 = obj.appid;
           if (val0 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val0, dest);
           }
           // room_id is written unconditionally, unlike appid, so a zero room id still appears on
           // the wire.
           var val1 = obj.room_id;
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoWriter.WriteUInt32(val1, dest);
           ProtoWriter.AppendExtensionData(obj, dest);
       }
@@ -295,7 +295,7 @@ public sealed partial class PBMessageSerializer : TypeModel
       {
           if (obj.GetType() != typeof(vr_app_sns_proto.GetGiftCfgRsp)) ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetGiftCfgRsp), obj.GetType());
           var val0 = obj.result;
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteUInt32(val0, dest);
           var val1 = obj.appid;
           // appid is a signed int here while the request carries it unsigned; a negative value is
@@ -303,12 +303,12 @@ public sealed partial class PBMessageSerializer : TypeModel
           // than one.
           if (val1 != default(int))
           {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
               ProtoWriter.WriteInt32(val1, dest);
           }
           var val2 = obj.room_id;
           // room_id is always emitted, including zero, while appid is skipped when zero.
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
           ProtoWriter.WriteUInt32(val2, dest);
           var val3 = obj.info_list;
           if (val3 != null)
@@ -382,16 +382,16 @@ public sealed partial class PBMessageSerializer : TypeModel
           var val0 = obj.inner_id;
           // All four request fields are written unconditionally, so even zero values cost two
           // bytes each (one header byte, one varint byte).
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteUInt32(val0, dest);
           var val1 = obj.start_idx;
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoWriter.WriteUInt32(val1, dest);
           var val2 = obj.get_num;
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
           ProtoWriter.WriteUInt32(val2, dest);
           var val3 = obj.game_id;
-          ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
           ProtoWriter.WriteUInt32(val3, dest);
           ProtoWriter.AppendExtensionData(obj, dest);
       }
@@ -433,7 +433,7 @@ public sealed partial class PBMessageSerializer : TypeModel
       {
           if (obj.GetType() != typeof(vr_app_sns_proto.GetRecommendedVideoListRsp)) ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetRecommendedVideoListRsp), obj.GetType());
           var val0 = obj.result;
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteUInt32(val0, dest);
           var val1 = obj.info_list;
           if (val1 != null)
@@ -455,13 +455,13 @@ public sealed partial class PBMessageSerializer : TypeModel
           // as zero.
           if (val2 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val2, dest);
           }
           var val3 = obj.next_idx;
           if (val3 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val3, dest);
           }
           ProtoWriter.AppendExtensionData(obj, dest);
@@ -528,25 +528,25 @@ public sealed partial class PBMessageSerializer : TypeModel
           // The remaining integer fields are omitted when zero, as in the battle VIP list request.
           if (val1 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val1, dest);
           }
           var val2 = obj.battle_id;
           if (val2 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val2, dest);
           }
           var val3 = obj.world_id;
           if (val3 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val3, dest);
           }
           var val4 = obj.inner_id;
           if (val4 != default(uint))
           {
-              ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
               ProtoWriter.WriteUInt32(val4, dest);
           }
           ProtoWriter.AppendExtensionData(obj, dest);

@@ -13,8 +13,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		int tmp = source.ReadInt32();
 		switch((int)tmp)
 		{
-			case (int)0: y = global::vr_app_sns_proto.give_gift_user_type_code.TargetPlayer; break;
-			case (int)1: y = global::vr_app_sns_proto.give_gift_user_type_code.TargetPlayerTeam; break;
+			case (int)0: y = global::vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_partner; break;
+			case (int)1: y = global::vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_sponsor; break;
 			default: source.ThrowEnumException(typeof(global::vr_app_sns_proto.give_gift_user_type_code), tmp); break;
 		}
 		return y;
@@ -31,25 +31,25 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args0 = (uint)obj.appid;
         if(args0 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
         }
 		uint args1 = (uint)obj.room_id;
         if(args1 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
         }
 		uint args2 = (uint)obj.gift_id;
         if(args2 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
         }
 		uint args3 = (uint)obj.target_type;
         if(args3 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
         }
 		// An empty but non-null array is still written, as a field with length 0, which is
@@ -63,13 +63,13 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args5 = (uint)obj.battle_id;
         if(args5 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args5, dest);
         }
 		uint args6 = (uint)obj.world_id;
         if(args6 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args6, dest);
         }
 		byte[] args7 = (byte[])obj.nick;
@@ -93,7 +93,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args10 = (uint)obj.inner_id;
         if(args10 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
         }
 		byte[] args11 = (byte[])obj.user_team;
@@ -228,24 +228,24 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args0 = (uint)obj.appid;
         if(args0 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
         }
 		uint args1 = (uint)obj.room_id;
         // room_id is written even when it is 0, unlike appid, so the field is always on the wire;
         // making it conditional would change the encoded bytes and lose the difference between
         // "absent" and "zero" for any reader that checks presence.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
 		uint args2 = (uint)obj.gift_id;
         // gift_id is also written unconditionally, so a request with gift_id 0 still carries field
         // 3; keep this in step with room_id if the required fields change.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
 		uint args3 = (uint)obj.target_type;
         if(args3 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
         }
 		byte[] args4 = (byte[])obj.gift_target;
@@ -269,13 +269,13 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args7 = (uint)obj.battle_id;
         if(args7 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args7, dest);
         }
 		uint args8 = (uint)obj.world_id;
         if(args8 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args8, dest);
         }
 		// target_team exists only on the request and goes out as field 10; in the broadcast, tag
@@ -289,7 +289,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args10 = (uint)obj.inner_id;
         if(args10 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
         }
 		// user_type is carried as a plain uint here, and 0 is omitted like the other optional
@@ -297,7 +297,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args11 = (uint)obj.user_type;
         if(args11 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args11, dest);
         }
 		byte[] args12 = (byte[])obj.user_team;
@@ -428,12 +428,12 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args0 = (uint)obj.result;
         // result is always emitted, even when 0, so a reply always contains field 1 and a reader
         // can tell a zero result from a missing one; cur_point, by contrast, is dropped when 0.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
 		uint args1 = (uint)obj.cur_point;
         if(args1 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -484,25 +484,25 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args0 = (uint)obj.appid;
         if(args0 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
         }
 		uint args1 = (uint)obj.room_id;
         if(args1 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
         }
 		uint args2 = (uint)obj.gift_id;
         if(args2 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
         }
 		uint args3 = (uint)obj.target_type;
         if(args3 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
         }
 		byte[] args4 = (byte[])obj.gift_target;
@@ -532,7 +532,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args8 = (uint)obj.inner_id;
         if(args8 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args8, dest);
         }
 		// total_point and total_user_num are dropped when 0, so a group with no points or users
@@ -540,13 +540,13 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args9 = (uint)obj.total_point;
         if(args9 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args9, dest);
         }
 		uint args10 = (uint)obj.total_user_num;
         if(args10 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
         }
 		// status is cast to int and written with WriteInt32, not WriteUInt32 like the other
@@ -555,7 +555,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		int args11 = (int)obj.status;
         if(args11 != (int)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(args11, dest);
         }
 		// start_time is written as a 32-bit unsigned varint, and 0 is treated as unset and
@@ -563,13 +563,13 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint args12 = (uint)obj.start_time;
         if(args12 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args12, dest);
         }
 		uint args13 = (uint)obj.user_type;
         if(args13 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args13, dest);
         }
 		byte[] args14 = (byte[])obj.user_team;

@@ -181,7 +181,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         default:
             ProtoWriter.ThrowEnumException(dest, value);
             break;
-        case vr_app_sns_proto.vr_app_sns_cmd.MID:
+        case vr_app_sns_proto.vr_app_sns_cmd.CMD_VR_APP_SNS:
             // The single command MID goes on the wire as 1144. This literal must match the enum's
             // numeric value, because Read compares against the enum cast to int.
             ProtoWriter.WriteInt32(1144, dest);
@@ -204,8 +204,8 @@ public sealed partial class PBMessageSerializer : TypeModel
         default:
             source.ThrowEnumException(typeof(vr_app_sns_proto.vr_app_sns_cmd), a);
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_cmd.MID:
-            result = vr_app_sns_proto.vr_app_sns_cmd.MID;
+        case (int)vr_app_sns_proto.vr_app_sns_cmd.CMD_VR_APP_SNS:
+            result = vr_app_sns_proto.vr_app_sns_cmd.CMD_VR_APP_SNS;
             break;
         }
         return result;
@@ -229,30 +229,30 @@ public sealed partial class PBMessageSerializer : TypeModel
         default:
             ProtoWriter.ThrowEnumException(dest, value);
             break;
-        case vr_app_sns_proto.vr_app_sns_err_code.VASE_OK:
+        case vr_app_sns_proto.vr_app_sns_err_code.SUCCESS:
             // VASE_OK is 0. It is still written explicitly here, unlike zero-valued uint fields in
             // the messages.
             ProtoWriter.WriteInt32(0, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_err_code.VASE_PB_ERR:
+        case vr_app_sns_proto.vr_app_sns_err_code.DATA_NOT_EXISTS:
             ProtoWriter.WriteInt32(1, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_err_code.VASE_PARAM_ERR:
+        case vr_app_sns_proto.vr_app_sns_err_code.PARAM_INVALID:
             ProtoWriter.WriteInt32(2, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_err_code.VASE_SVR_ERR:
+        case vr_app_sns_proto.vr_app_sns_err_code.SVR_INTERNAL_ERROR:
             ProtoWriter.WriteInt32(3, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_err_code.VASE_AUTH_ERR:
+        case vr_app_sns_proto.vr_app_sns_err_code.NOT_SUPPORT_TOURIST:
             ProtoWriter.WriteInt32(4, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_err_code.VASE_RED_POINT_SHARE_NOT_ENOUGH:
+        case vr_app_sns_proto.vr_app_sns_err_code.ERR_CODE_BALANCE_NOT_ENOUGH:
             ProtoWriter.WriteInt32(5, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_err_code.VASE_INVAILD_TICKET:
+        case vr_app_sns_proto.vr_app_sns_err_code.ERR_CODE_GIVE_GIFT_ACT_STATUS_CHECK_FAIL:
             ProtoWriter.WriteInt32(6, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_err_code.VASE_INVAILD_UIN:
+        case vr_app_sns_proto.vr_app_sns_err_code.ERR_CODE_GIVE_GIFT_CUR_LIMITS:
             ProtoWriter.WriteInt32(7, dest);
             break;
         }
@@ -273,29 +273,29 @@ public sealed partial class PBMessageSerializer : TypeModel
         default:
             source.ThrowEnumException(typeof(vr_app_sns_proto.vr_app_sns_err_code), a);
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_err_code.VASE_OK:
-            result = vr_app_sns_proto.vr_app_sns_err_code.VASE_OK;
+        case (int)vr_app_sns_proto.vr_app_sns_err_code.SUCCESS:
+            result = vr_app_sns_proto.vr_app_sns_err_code.SUCCESS;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_err_code.VASE_PB_ERR:
-            result = vr_app_sns_proto.vr_app_sns_err_code.VASE_PB_ERR;
+        case (int)vr_app_sns_proto.vr_app_sns_err_code.DATA_NOT_EXISTS:
+            result = vr_app_sns_proto.vr_app_sns_err_code.DATA_NOT_EXISTS;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_err_code.VASE_PARAM_ERR:
-            result = vr_app_sns_proto.vr_app_sns_err_code.VASE_PARAM_ERR;
+        case (int)vr_app_sns_proto.vr_app_sns_err_code.PARAM_INVALID:
+            result = vr_app_sns_proto.vr_app_sns_err_code.PARAM_INVALID;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_err_code.VASE_SVR_ERR:
-            result = vr_app_sns_proto.vr_app_sns_err_code.VASE_SVR_ERR;
+        case (int)vr_app_sns_proto.vr_app_sns_err_code.SVR_INTERNAL_ERROR:
+            result = vr_app_sns_proto.vr_app_sns_err_code.SVR_INTERNAL_ERROR;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_err_code.VASE_AUTH_ERR:
-            result = vr_app_sns_proto.vr_app_sns_err_code.VASE_AUTH_ERR;
+        case (int)vr_app_sns_proto.vr_app_sns_err_code.NOT_SUPPORT_TOURIST:
+            result = vr_app_sns_proto.vr_app_sns_err_code.NOT_SUPPORT_TOURIST;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_err_code.VASE_RED_POINT_SHARE_NOT_ENOUGH:
-            result = vr_app_sns_proto.vr_app_sns_err_code.VASE_RED_POINT_SHARE_NOT_ENOUGH;
+        case (int)vr_app_sns_proto.vr_app_sns_err_code.ERR_CODE_BALANCE_NOT_ENOUGH:
+            result = vr_app_sns_proto.vr_app_sns_err_code.ERR_CODE_BALANCE_NOT_ENOUGH;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_err_code.VASE_INVAILD_TICKET:
-            result = vr_app_sns_proto.vr_app_sns_err_code.VASE_INVAILD_TICKET;
+        case (int)vr_app_sns_proto.vr_app_sns_err_code.ERR_CODE_GIVE_GIFT_ACT_STATUS_CHECK_FAIL:
+            result = vr_app_sns_proto.vr_app_sns_err_code.ERR_CODE_GIVE_GIFT_ACT_STATUS_CHECK_FAIL;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_err_code.VASE_INVAILD_UIN:
-            result = vr_app_sns_proto.vr_app_sns_err_code.VASE_INVAILD_UIN;
+        case (int)vr_app_sns_proto.vr_app_sns_err_code.ERR_CODE_GIVE_GIFT_CUR_LIMITS:
+            result = vr_app_sns_proto.vr_app_sns_err_code.ERR_CODE_GIVE_GIFT_CUR_LIMITS;
             break;
         }
         return result;
@@ -318,49 +318,49 @@ public sealed partial class PBMessageSerializer : TypeModel
         default:
             ProtoWriter.ThrowEnumException(dest, value);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_WATCHED_REPORT:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_USER_POINT_INFO:
             ProtoWriter.WriteInt32(1, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_INTRO_VIDEO_LIST:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_SET_FIRST_LOGIN_APP:
             ProtoWriter.WriteInt32(2, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_VR_VIDEO_LIST:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_SET_FIRST_LOGIN_TODAY:
             ProtoWriter.WriteInt32(3, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_LIST:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_SET_USER_VIEW_ACT:
             ProtoWriter.WriteInt32(4, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_SUPPORT_INFO:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_GIFT_CFG:
             ProtoWriter.WriteInt32(5, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_INTRO_VIDEO:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GIVE_GIFT_USER:
             ProtoWriter.WriteInt32(6, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_VR_VIDEO:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_USER_BATTLE_SUPPORT:
             ProtoWriter.WriteInt32(7, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_SUPPORT_TOP:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_BATTLE_VIP_RANK:
             ProtoWriter.WriteInt32(8, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SEARCH_WORD:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_BATTLE_POINT_INFO:
             ProtoWriter.WriteInt32(9, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SEARCH_VR:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_NOTIFY_GROUP_GIFT:
             ProtoWriter.WriteInt32(10, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_RELATED_VR_VIDEO:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_ACT_STATUS_ROOM:
             ProtoWriter.WriteInt32(11, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SUPPORT_INFO:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_VR_VIDEO_INFO:
             ProtoWriter.WriteInt32(12, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SUPPORT:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_WATCH_VIDEO_REPORT:
             ProtoWriter.WriteInt32(13, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GET_VR_VIDEO_INFO:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_USER_LIKE_VR_VIDEO:
             ProtoWriter.WriteInt32(14, dest);
             break;
-        case vr_app_sns_proto.vr_app_sns_subcmd.VSCE_LIKE_VR_VIDEO:
+        case vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_RECOMMENDED_VIDEOS:
             ProtoWriter.WriteInt32(15, dest);
             break;
         }
@@ -381,50 +381,50 @@ public sealed partial class PBMessageSerializer : TypeModel
         default:
             source.ThrowEnumException(typeof(vr_app_sns_proto.vr_app_sns_subcmd), a);
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_WATCHED_REPORT:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_WATCHED_REPORT;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_USER_POINT_INFO:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_USER_POINT_INFO;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_INTRO_VIDEO_LIST:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_INTRO_VIDEO_LIST;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_SET_FIRST_LOGIN_APP:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_SET_FIRST_LOGIN_APP;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_VR_VIDEO_LIST:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_VR_VIDEO_LIST;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_SET_FIRST_LOGIN_TODAY:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_SET_FIRST_LOGIN_TODAY;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_LIST:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_LIST;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_SET_USER_VIEW_ACT:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_SET_USER_VIEW_ACT;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_SUPPORT_INFO:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_SUPPORT_INFO;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_GIFT_CFG:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_GIFT_CFG;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_INTRO_VIDEO:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_INTRO_VIDEO;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GIVE_GIFT_USER:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GIVE_GIFT_USER;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_VR_VIDEO:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_VR_VIDEO;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_USER_BATTLE_SUPPORT:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_USER_BATTLE_SUPPORT;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_SUPPORT_TOP:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GAME_SUPPORT_TOP;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_BATTLE_VIP_RANK:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_BATTLE_VIP_RANK;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SEARCH_WORD:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SEARCH_WORD;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_BATTLE_POINT_INFO:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_BATTLE_POINT_INFO;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SEARCH_VR:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SEARCH_VR;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_NOTIFY_GROUP_GIFT:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_NOTIFY_GROUP_GIFT;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_RELATED_VR_VIDEO:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_RELATED_VR_VIDEO;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_ACT_STATUS_ROOM:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_ACT_STATUS_ROOM;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SUPPORT_INFO:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SUPPORT_INFO;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_VR_VIDEO_INFO:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_VR_VIDEO_INFO;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SUPPORT:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_SUPPORT;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_WATCH_VIDEO_REPORT:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_WATCH_VIDEO_REPORT;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GET_VR_VIDEO_INFO:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_GET_VR_VIDEO_INFO;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_USER_LIKE_VR_VIDEO:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_USER_LIKE_VR_VIDEO;
             break;
-        case (int)vr_app_sns_proto.vr_app_sns_subcmd.VSCE_LIKE_VR_VIDEO:
-            result = vr_app_sns_proto.vr_app_sns_subcmd.VSCE_LIKE_VR_VIDEO;
+        case (int)vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_RECOMMENDED_VIDEOS:
+            result = vr_app_sns_proto.vr_app_sns_subcmd.SUBCMD_GET_RECOMMENDED_VIDEOS;
             break;
         }
         #pragma warning restore CS0168, CS0219, CS1587

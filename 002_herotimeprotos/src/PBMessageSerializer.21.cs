@@ -12,7 +12,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         /// anything is written. This method only dispatches. Field layout and wire format are left
         /// to each Write overload.
         /// </summary>
-        protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         // The switch has no default branch. A key below 0 or above 160 falls through and the
         // method returns without writing a byte and without throwing. A caller cannot tell that

@@ -20,331 +20,331 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         switch (raw)
         {
             case 0:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_UNKNOWN_SYSTEM;
+                value = brocast_protos.ClientTerminalType.WindowsPC;
                 break;
             case 1:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID;
+                value = brocast_protos.ClientTerminalType.IOSPhone;
                 break;
             case 2:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS;
+                value = brocast_protos.ClientTerminalType.AndroidPhone;
                 break;
             case 3:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_WEB_VIEW;
+                value = brocast_protos.ClientTerminalType.IOSPad;
                 break;
             case 4:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_APPLET;
+                value = brocast_protos.ClientTerminalType.Robot;
                 break;
             case 5:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_WAP;
+                value = brocast_protos.ClientTerminalType.AndroidPad;
                 break;
             case 6:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_HARMONYOS;
+                value = brocast_protos.ClientTerminalType.WindowsPhone;
                 break;
             case 7:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_COCOS;
+                value = brocast_protos.ClientTerminalType.WebQT;
                 break;
             case 8:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOSHD;
+                value = brocast_protos.ClientTerminalType.Lol_Chat;
                 break;
             case 9:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IPAD;
+                value = brocast_protos.ClientTerminalType.AndroidLol;
                 break;
             case 10:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_COCOSHD;
+                value = brocast_protos.ClientTerminalType.IOSLol;
                 break;
             case 11:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_FLUTTER;
+                value = brocast_protos.ClientTerminalType.Lol_live;
                 break;
             case 12:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROIDHD;
+                value = brocast_protos.ClientTerminalType.WXVideo;
                 break;
             case 13:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_APPLET_ANDROID;
+                value = brocast_protos.ClientTerminalType.GameChat;
                 break;
             case 14:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_APPLET_IOS;
+                value = brocast_protos.ClientTerminalType.LolAppClient;
                 break;
             case 15:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_FLUTTER_OLD;
+                value = brocast_protos.ClientTerminalType.AndroidDoubi;
                 break;
             case 16:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_K12;
+                value = brocast_protos.ClientTerminalType.IOSDoubi;
                 break;
             case 17:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_K12;
+                value = brocast_protos.ClientTerminalType.DoubiAppClient;
                 break;
             case 18:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_HARMONYOS_K12;
+                value = brocast_protos.ClientTerminalType.CF_GameChat;
                 break;
             case 19:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_COCOS_K12;
+                value = brocast_protos.ClientTerminalType.Speed_GameChat;
                 break;
             case 20:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROIDTABLET;
+                value = brocast_protos.ClientTerminalType.AndroidComSpeedGame;
                 break;
             case 21:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOSTABLET;
+                value = brocast_protos.ClientTerminalType.AndroidSpeedGame;
                 break;
             case 22:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_HARMONYOS_TABLET;
+                value = brocast_protos.ClientTerminalType.IosSpeedComGame;
                 break;
             case 23:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_HARMONYOS_HD;
+                value = brocast_protos.ClientTerminalType.IosSpeedGame;
                 break;
             case 24:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_HARMONYOS_PHONE;
+                value = brocast_protos.ClientTerminalType.SpeedAppClient;
                 break;
             case 25:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_DRM;
+                value = brocast_protos.ClientTerminalType.FTAndroid;
                 break;
             case 26:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_DRM;
+                value = brocast_protos.ClientTerminalType.FTIOSPhone;
                 break;
             case 27:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_ENGINEERING;
+                value = brocast_protos.ClientTerminalType.FTIOSPad;
                 break;
             case 28:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROIDTABLET_SUPERPEN;
+                value = brocast_protos.ClientTerminalType.Lol_TV;
                 break;
             case 29:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_SPORT;
+                value = brocast_protos.ClientTerminalType.QTV_IOS;
                 break;
             case 30:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_SPORT;
+                value = brocast_protos.ClientTerminalType.CF_TV;
                 break;
             case 31:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_WEB_SPORT;
+                value = brocast_protos.ClientTerminalType.LOL_Mentor;
                 break;
             case 32:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_MINI_PROGRAM;
+                value = brocast_protos.ClientTerminalType.Speed_TV;
                 break;
             case 33:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_K6;
+                value = brocast_protos.ClientTerminalType.Yhzr_Web_TV;
                 break;
             case 34:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_K6;
+                value = brocast_protos.ClientTerminalType.YL_TV;
                 break;
             case 35:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_MINI_PROGRAM_K6;
+                value = brocast_protos.ClientTerminalType.QQGAME_TV;
                 break;
             case 36:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_LAIYULE;
+                value = brocast_protos.ClientTerminalType.COD_GameChat;
                 break;
             case 37:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_LAIYULE;
+                value = brocast_protos.ClientTerminalType.QT_QQ_PC;
                 break;
             case 38:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_VKID_ELTSSTF;
+                value = brocast_protos.ClientTerminalType.YL_TV_WEB;
                 break;
             case 39:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_ELTSSTF;
+                value = brocast_protos.ClientTerminalType.LOL_WEB_LIVE;
                 break;
             case 40:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_MINI_PROGRAM_PINTU;
+                value = brocast_protos.ClientTerminalType.PCLIVE_PC;
                 break;
             case 41:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_SYNCTOGETHER;
+                value = brocast_protos.ClientTerminalType.PCLIVE_WEB;
                 break;
             case 42:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_VOCAPRONOUNCE;
+                value = brocast_protos.ClientTerminalType.PCLIVE_WEB_H5;
                 break;
             case 43:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_VOCAPRONOUNCE;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_ANDROID;
                 break;
             case 44:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_TENSORTUTORIAL;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_IOS;
                 break;
             case 45:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_RESERVED_45;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_APP_ANDROID;
                 break;
             case 46:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_RESERVED_46;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_APP_IOS;
                 break;
             case 47:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_RESERVED_47;
+                value = brocast_protos.ClientTerminalType.LOL_TGP_FLASH;
                 break;
             case 48:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_RESERVED_48;
+                value = brocast_protos.ClientTerminalType.PCLIVE_TIANDAO;
                 break;
             case 49:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_RESERVED_49;
+                value = brocast_protos.ClientTerminalType.Speed_TV_H5;
                 break;
             case 50:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_EXCITATION;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_CF_ANDROID;
                 break;
             case 51:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_EXCITATION;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_CF_IOS;
                 break;
             case 52:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_MORALEDUCATION;
+                value = brocast_protos.ClientTerminalType.TGP_3RD_LIVE_H5;
                 break;
             case 53:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_MORALEDUCATION;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_QMCS_ANDROID;
                 break;
             case 54:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_TENSORTUTORIAL;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_QMCS_IOS;
                 break;
             case 55:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_MODELTIME;
+                value = brocast_protos.ClientTerminalType.XUANYUAN_WEB_FLASH;
                 break;
             case 56:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_MODELTIME;
+                value = brocast_protos.ClientTerminalType.XUNXIAN_WEB_FLASH;
                 break;
             case 57:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_BILING;
+                value = brocast_protos.ClientTerminalType.DONGMAN_WEB_H5;
                 break;
             case 58:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_BILING;
+                value = brocast_protos.ClientTerminalType.PHONE_VIDEO_SDK;
                 break;
             case 59:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_TOEFLINFORMATION;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_ZQ_ANDROID;
                 break;
             case 60:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_TOEFLINFORMATION;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_ZQ_IOS;
                 break;
             case 61:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_MINISTUDY;
+                value = brocast_protos.ClientTerminalType.YULONG_WEB_H5;
                 break;
             case 62:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_MINISTUDY;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_QMTJ_ANDROID;
                 break;
             case 63:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_KEDAXIAOYOU;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_QMTJ_IOS;
                 break;
             case 64:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_KEDAXIAOYOU;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_HYRZ_ANDROID;
                 break;
             case 65:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_KEDAXIZI;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_HYRZ_IOS;
                 break;
             case 66:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_KEDAXIZI;
+                value = brocast_protos.ClientTerminalType.TGP_SELF_VIDEO_WEB;
                 break;
             case 67:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_COURSEIDIOM;
+                value = brocast_protos.ClientTerminalType.LOL_DIANSHITAI_H5;
                 break;
             case 68:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_COURSEIDIOM;
+                value = brocast_protos.ClientTerminalType.QQ_SANGUO;
                 break;
             case 69:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_MANMAN;
+                value = brocast_protos.ClientTerminalType.FIFA;
                 break;
             case 70:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_MANMAN;
+                value = brocast_protos.ClientTerminalType.DoubiIosPrisonBreak;
                 break;
             case 71:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_ITUTOR;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_KOF98_ANDROID;
                 break;
             case 72:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_ITUTOR;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_KOF98_IOS;
                 break;
             case 73:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_UPEDU;
+                value = brocast_protos.ClientTerminalType.GAMETIME_WEB_FLASH;
                 break;
             case 74:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_UPEDU;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_XJQXZ_IOS;
                 break;
             case 75:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_SYSTEMNOTIFY;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_XJQXZ_ANDROID;
                 break;
             case 76:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_MORAL_EDUCATION_MEETING;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_SDSXS_ANDROID;
                 break;
             case 77:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_MORAL_EDUCATION_MEETING;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_SDSXS_IOS;
                 break;
             case 78:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_LANGUAGECT;
+                value = brocast_protos.ClientTerminalType.VR_APP_ANDROID;
                 break;
             case 79:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_LANGUAGECT;
+                value = brocast_protos.ClientTerminalType.VR_APP_IOS;
                 break;
             case 80:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_JIAOYUDADA;
+                value = brocast_protos.ClientTerminalType.MAOXIANDAO;
                 break;
             case 81:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_JIAOYUDADA;
+                value = brocast_protos.ClientTerminalType.FIFA_H5;
                 break;
             case 82:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_U17;
+                value = brocast_protos.ClientTerminalType.WGVideo_IOS;
                 break;
             case 83:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_IOS_U17;
+                value = brocast_protos.ClientTerminalType.WGVideo_ANDROID;
                 break;
             case 84:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_MOBILE_ANDROID_ENGLISH_Ceremony;
+                value = brocast_protos.ClientTerminalType.EVERYONE_LIVE_ANCHOR;
                 break;
             case 150:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_PAD_UNKNOWN_SYSTEM;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_QMFJDZ_ANDROID;
                 break;
             case 151:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_PAD_ANDROID;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_QMFJDZ_IOS;
                 break;
             case 152:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_PAD_WINDOWS;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_NBA_ANDROID;
                 break;
             case 153:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_PAD_IPAD;
+                value = brocast_protos.ClientTerminalType.MOBILE_GAME_VIDEO_SDK_NBA_IOS;
                 break;
             case 301:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_TV_UNKNOWN_SYSTEM;
+                value = brocast_protos.ClientTerminalType.Syb_Andriod;
                 break;
             case 302:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_TV_ANDROID;
+                value = brocast_protos.ClientTerminalType.Syb_Ios;
                 break;
             case 303:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_TV_UOS;
+                value = brocast_protos.ClientTerminalType.Syb_Web;
                 break;
             case 304:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_TV_LINUX;
+                value = brocast_protos.ClientTerminalType.Syb_BuiltinGame;
                 break;
             case 601:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_BACKEND_JAVA;
+                value = brocast_protos.ClientTerminalType.TGP_Andriod;
                 break;
             case 602:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_BACKEND_PYTHON;
+                value = brocast_protos.ClientTerminalType.TGP_IOS;
                 break;
             case 603:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_BACKEND_GO;
+                value = brocast_protos.ClientTerminalType.TGP_Web;
                 break;
             case 604:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_BACKEND_CPP;
+                value = brocast_protos.ClientTerminalType.TGP_Pc;
                 break;
             case 605:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_FRONTEND_SCRM;
+                value = brocast_protos.ClientTerminalType.TGP_SERVER;
                 break;
             case 606:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_FRONTEND_ERP;
+                value = brocast_protos.ClientTerminalType.TGP_IOS_JB;
                 break;
             case 607:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SERVER_OTHERS;
+                value = brocast_protos.ClientTerminalType.TGP_MTGP_APP;
                 break;
             case 701:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_WEB_FRONTEND_BROWSER_NORMAL;
+                value = brocast_protos.ClientTerminalType.TGP_DNFAPP_Android;
                 break;
             case 702:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_WEB_FRONTEND_BROWSER_MATLAB;
+                value = brocast_protos.ClientTerminalType.TGP_DNFAPP_IOS;
                 break;
             case 801:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_ANABLE_UNKNOWN_SYSTEM;
+                value = brocast_protos.ClientTerminalType.MWZRY_Android;
                 break;
             case 802:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_ANABLE_DEVICE;
+                value = brocast_protos.ClientTerminalType.MWZRY_IOS;
                 break;
             case 1001:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_UNKNOWN_UNKNOWN_SYSTEM;
+                value = brocast_protos.ClientTerminalType.TGPMobile_Android;
                 break;
             case 1002:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SAAS_ANDROID;
+                value = brocast_protos.ClientTerminalType.TGPMobile_IOS;
                 break;
             case 1003:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_SAAS_IOS;
+                value = brocast_protos.ClientTerminalType.TGPMobile_Web;
                 break;
             case 1101:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_CAT;
+                value = brocast_protos.ClientTerminalType.TGPMobile_Launcher_Android;
                 break;
             case 1102:
-                value = brocast_protos.ClientTerminalType.CLIENT_TERMINAL_VC;
+                value = brocast_protos.ClientTerminalType.TGPMobile_Launcher_IOS;
                 break;
             default:
                 // Any number without a case throws, including the gaps between the numbered
@@ -364,7 +364,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         // Fields 1 and 4 are written even when zero, so a zero business_type or msg_seq is still
         // on the wire. Field 5 below is omitted when zero, so a reader cannot tell a zero
         // broadcast_id from an absent one.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         var tmp1 = instance.title;
         // Only a null array is skipped. An empty array is still written as field 2 with length
@@ -381,12 +381,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteBytes(tmp2, dest);
         }
         uint val3 = instance.msg_seq;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
         var tmp3 = instance.broadcast_id;
         if (tmp3 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(tmp3, dest);
         }
         // Extension data goes last, after the known fields, carrying any unknown fields captured
@@ -498,12 +498,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         // and live_type are written only when non-zero, so zero is their implied default on the
         // reading side.
         uint val0 = instance.roomid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         var tmp1 = instance.sub_roomid;
         if (tmp1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
         }
         var tmp2 = instance.uuid;
@@ -523,7 +523,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         var tmp4 = instance.gameid;
         if (tmp4 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(tmp4, dest);
         }
         // client_type goes out as a plain unsigned number. It is not checked against
@@ -531,19 +531,19 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         var tmp5 = instance.client_type;
         if (tmp5 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(tmp5, dest);
         }
         var tmp6 = instance.source_type;
         if (tmp6 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(tmp6, dest);
         }
         var tmp7 = instance.live_type;
         if (tmp7 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(tmp7, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -607,7 +607,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         // result is always written, even when zero, so a zero result is explicit on the wire.
         // roomid and sub_roomid below are omitted when zero.
         uint val0 = instance.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         var tmp1 = instance.errMsg;
         if (tmp1 != null)
@@ -624,13 +624,13 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         var tmp2 = instance.roomid;
         if (tmp2 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(tmp2, dest);
         }
         var tmp3 = instance.sub_roomid;
         if (tmp3 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(tmp3, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -676,13 +676,13 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         // roomid, sub_roomid and cur_time are always written, even when zero. cur_time is a 32-bit
         // unsigned value, so whatever the caller puts there must fit that range.
         uint val0 = instance.roomid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         uint val1 = instance.sub_roomid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
         uint val2 = instance.cur_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
         var tmp3 = instance.uuid;
         if (tmp3 != null)
@@ -699,7 +699,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         var tmp4 = instance.gameid;
         if (tmp4 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(tmp4, dest);
         }
         // Fields 5 to 7 are written only when non-zero, the same as the matching fields of
@@ -707,13 +707,13 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         var tmp5 = instance.client_type;
         if (tmp5 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(tmp5, dest);
         }
         var tmp6 = instance.source_type;
         if (tmp6 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(tmp6, dest);
         }
         // Unknown fields captured on read are re-emitted last, keeping round trips lossless.

@@ -200,13 +200,13 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		// result is always written, even when it is 0, so field 1 is always present. The fields
 		// after it are written only when they differ from their default.
 		uint result = value.result;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
 		bool need_upgrade = value.need_upgrade;
 		// false is omitted, and a missing field 2 reads back as false, so the two encode the same.
 		if (need_upgrade)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(need_upgrade, dest);
 		}
 		byte[] url = value.url;
@@ -219,7 +219,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		bool is_force = value.is_force;
 		if (is_force)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(is_force, dest);
 		}
 		byte[] instructions = value.instructions;
@@ -401,7 +401,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		uint source = value.source;
 		if (source != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(source, dest);
 		}
 		byte[] openid = value.openid;
@@ -419,7 +419,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		ulong qqappid = value.qqappid;
 		if (qqappid != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt64(qqappid, dest);
 		}
 		// Only the allow-list request carries fields 11 and 12.
@@ -652,19 +652,19 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		// result is always written, even when 0. The other three fields are skipped at their
 		// defaults.
 		uint result = value.result;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
 		bool in_whitelist = value.in_whitelist;
 		if (in_whitelist)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(in_whitelist, dest);
 		}
 		// A bzid of 0 is omitted and reads back as 0.
 		uint bzid = value.bzid;
 		if (bzid != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(bzid, dest);
 		}
 		// func_switch goes out as an unsigned 64-bit varint. A value of 1 costs one byte, and a
@@ -672,7 +672,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		ulong func_switch = value.func_switch;
 		if (func_switch != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt64(func_switch, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -760,7 +760,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 	private static void Write(global::syrecordconf_protos.syrecordconf_cmd_types value, global::ProtoBuf.ProtoWriter dest)
 	{
 		// The value is framed as field 1 with varint wire type.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::syrecordconf_protos.syrecordconf_cmd_types syrecordconf_cmd_types = value;
 		if (syrecordconf_cmd_types != global::syrecordconf_protos.syrecordconf_cmd_types.CMD_SYRECORDCONF)
 		{
@@ -795,7 +795,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 	private static void Write(global::syrecordconf_protos.syrecordconf_subcmd_types value, global::ProtoBuf.ProtoWriter dest)
 	{
 		// The value is framed as field 1 with varint wire type.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
 		// A member of the enum that this switch does not list throws here instead of being
@@ -808,22 +808,22 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		// SUBCMD_0X458_REQ is sent as the varint 1 and SUBCMD_0X553_RSP_FRONT as 6. This table and
 		// the one in Read must change together, or a value written by one side will not map back
 		// on the other.
-		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X458_REQ:
+		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_WHITELIST_INFO:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X551_REQ:
+		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_UPGRADE_INFO:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X551_RSP:
+		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_WHITELIST_WITH_STATUS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X552_REQ:
+		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_GAME_WITH_SDK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X552_RSP:
+		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_UPGRADE_INFO_WITH_STATUS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X553_RSP_FRONT:
+		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_PATCH_UPGRADE_WITH_STATUS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
 		}
@@ -841,22 +841,22 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 			source.ThrowEnumException(typeof(global::syrecordconf_protos.syrecordconf_subcmd_types), num);
 			break;
 		case 1:
-			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X458_REQ;
+			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_WHITELIST_INFO;
 			break;
 		case 2:
-			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X551_REQ;
+			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_UPGRADE_INFO;
 			break;
 		case 3:
-			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X551_RSP;
+			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_WHITELIST_WITH_STATUS;
 			break;
 		case 4:
-			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X552_REQ;
+			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_GAME_WITH_SDK;
 			break;
 		case 5:
-			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X552_RSP;
+			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_UPGRADE_INFO_WITH_STATUS;
 			break;
 		case 6:
-			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_0X553_RSP_FRONT;
+			result = global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_PATCH_UPGRADE_WITH_STATUS;
 			break;
 		}
 		return result;

@@ -1,4 +1,3 @@
-namespace vr_app_sns_proto {
     using System;
     using ProtoBuf;
     using ProtoBuf.Meta;
@@ -108,18 +107,18 @@ namespace vr_app_sns_proto {
             // a result was sent. The optional fields below are skipped when zero and decode back
             // to zero.
             uint result = value.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
             uint point_amount = value.point_amount;
             // Zero is left out of the stream. A reader that gets no field 2 leaves point_amount at
             // its default, so sending zero and leaving the field out decode the same way.
             if (point_amount != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(point_amount, dest);
             }
             uint svr_cfg_time = value.svr_cfg_time;
             if (svr_cfg_time != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(svr_cfg_time, dest);
             }
             // Unknown fields captured on read are written back after the known ones, so a message
@@ -186,12 +185,12 @@ namespace vr_app_sns_proto {
         /// throws instead of writing an unknown number.
         /// </summary>
         private static void Write(vr_app_sns_proto.sponsor_type_code value, ProtoBuf.ProtoWriter dest) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-            if (value == vr_app_sns_proto.sponsor_type_code.SPONSOR_TYPE_PERSONAL) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            if (value == vr_app_sns_proto.sponsor_type_code.sponsor_type_code_single) {
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-            } else if (value == vr_app_sns_proto.sponsor_type_code.SPONSOR_TYPE_TEAM) {
+            } else if (value == vr_app_sns_proto.sponsor_type_code.sponsor_type_code_group) {
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-            } else if (value == vr_app_sns_proto.sponsor_type_code.SPONSOR_TYPE_BATTLE) {
+            } else if (value == vr_app_sns_proto.sponsor_type_code.sponsor_type_code_platform) {
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             } else {
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -207,11 +206,11 @@ namespace vr_app_sns_proto {
             vr_app_sns_proto.sponsor_type_code sponsor_type_code = default(vr_app_sns_proto.sponsor_type_code);
             int num = source.ReadInt32();
             if (num == 1) {
-                sponsor_type_code = vr_app_sns_proto.sponsor_type_code.SPONSOR_TYPE_PERSONAL;
+                sponsor_type_code = vr_app_sns_proto.sponsor_type_code.sponsor_type_code_single;
             } else if (num == 2) {
-                sponsor_type_code = vr_app_sns_proto.sponsor_type_code.SPONSOR_TYPE_TEAM;
+                sponsor_type_code = vr_app_sns_proto.sponsor_type_code.sponsor_type_code_group;
             } else if (num == 3) {
-                sponsor_type_code = vr_app_sns_proto.sponsor_type_code.SPONSOR_TYPE_BATTLE;
+                sponsor_type_code = vr_app_sns_proto.sponsor_type_code.sponsor_type_code_platform;
             } else {
                 source.ThrowEnumException(typeof(vr_app_sns_proto.sponsor_type_code), num);
             }
@@ -223,12 +222,12 @@ namespace vr_app_sns_proto {
         /// but each is checked on its own, so changing one does not change the other.
         /// </summary>
         private static void Write(vr_app_sns_proto.target_type_code value, ProtoBuf.ProtoWriter dest) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-            if (value == vr_app_sns_proto.target_type_code.TARGET_TYPE_PERSONAL) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            if (value == vr_app_sns_proto.target_type_code.target_type_code_team_member) {
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-            } else if (value == vr_app_sns_proto.target_type_code.TARGET_TYPE_TEAM) {
+            } else if (value == vr_app_sns_proto.target_type_code.target_type_code_team) {
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-            } else if (value == vr_app_sns_proto.target_type_code.TARGET_TYPE_BATTLE) {
+            } else if (value == vr_app_sns_proto.target_type_code.target_type_code_audience) {
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             } else {
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -243,11 +242,11 @@ namespace vr_app_sns_proto {
             vr_app_sns_proto.target_type_code target_type_code = default(vr_app_sns_proto.target_type_code);
             int num = source.ReadInt32();
             if (num == 1) {
-                target_type_code = vr_app_sns_proto.target_type_code.TARGET_TYPE_PERSONAL;
+                target_type_code = vr_app_sns_proto.target_type_code.target_type_code_team_member;
             } else if (num == 2) {
-                target_type_code = vr_app_sns_proto.target_type_code.TARGET_TYPE_TEAM;
+                target_type_code = vr_app_sns_proto.target_type_code.target_type_code_team;
             } else if (num == 3) {
-                target_type_code = vr_app_sns_proto.target_type_code.TARGET_TYPE_BATTLE;
+                target_type_code = vr_app_sns_proto.target_type_code.target_type_code_audience;
             } else {
                 source.ThrowEnumException(typeof(vr_app_sns_proto.target_type_code), num);
             }
@@ -267,12 +266,12 @@ namespace vr_app_sns_proto {
             }
             uint team_point = value.team_point;
             if (team_point != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(team_point, dest);
             }
             uint update_time = value.update_time;
             if (update_time != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(update_time, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -346,17 +345,17 @@ namespace vr_app_sns_proto {
             }
             uint appid = value.appid;
             if (appid != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(appid, dest);
             }
             uint battle_id = value.battle_id;
             if (battle_id != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(battle_id, dest);
             }
             uint world_id = value.world_id;
             if (world_id != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(world_id, dest);
             }
             byte[] member_support = value.member_support;
@@ -366,12 +365,12 @@ namespace vr_app_sns_proto {
             }
             uint support_point = value.support_point;
             if (support_point != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(support_point, dest);
             }
             uint user_rank = value.user_rank;
             if (user_rank != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(user_rank, dest);
             }
             byte[] team_support = value.team_support;
@@ -381,7 +380,7 @@ namespace vr_app_sns_proto {
             }
             uint inner_id = value.inner_id;
             if (inner_id != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(inner_id, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -496,14 +495,14 @@ namespace vr_app_sns_proto {
                 TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserLikeVideoReq), ((object)value).GetType());
             }
             uint inner_id = value.inner_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(inner_id, dest);
             uint game_id = value.game_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(game_id, dest);
             uint user_id = value.user_id;
             if (user_id != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(user_id, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -571,7 +570,7 @@ namespace vr_app_sns_proto {
                 TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserLikeVideoRsp), ((object)value).GetType());
             }
             uint result = value.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -618,12 +617,12 @@ namespace vr_app_sns_proto {
             }
             uint cur_point = value.cur_point;
             if (cur_point != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(cur_point, dest);
             }
             uint his_point = value.his_point;
             if (his_point != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(his_point, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -681,27 +680,27 @@ namespace vr_app_sns_proto {
             }
             uint app_first_login_time = value.app_first_login_time;
             if (app_first_login_time != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(app_first_login_time, dest);
             }
             uint today_first_login_time = value.today_first_login_time;
             if (today_first_login_time != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(today_first_login_time, dest);
             }
             uint watch_video_update_time = value.watch_video_update_time;
             if (watch_video_update_time != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(watch_video_update_time, dest);
             }
             uint update_time = value.update_time;
             if (update_time != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(update_time, dest);
             }
             uint today_watch_video_time = value.today_watch_video_time;
             if (today_watch_video_time != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(today_watch_video_time, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -780,4 +779,3 @@ namespace vr_app_sns_proto {
             return encoded;
         }
     }
-}

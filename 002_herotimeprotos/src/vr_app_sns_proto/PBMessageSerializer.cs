@@ -1,4 +1,3 @@
-namespace vr_app_sns_proto {
     public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Reads a GetUserBattleSupportReq field by field until the reader reports no more headers
@@ -700,15 +699,15 @@ namespace vr_app_sns_proto {
             // after field 1's header is already in the output, leaving the output incomplete.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (((vr_app_sns_proto.give_gift_act_status_code)(value))) {
-                case vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_not_start: {
+                case vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_running: {
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                     break;
                 }
-                case vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_processing: {
+                case vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_end: {
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                     break;
                 }
-                case vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_finished: {
+                case vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_timeout: {
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                     break;
                 }
@@ -731,15 +730,15 @@ namespace vr_app_sns_proto {
             int tmp = source.ReadInt32();
             switch (tmp) {
                 case 0: {
-                    result = vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_not_start;
+                    result = vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_running;
                     break;
                 }
                 case 1: {
-                    result = vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_processing;
+                    result = vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_end;
                     break;
                 }
                 case 2: {
-                    result = vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_finished;
+                    result = vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_timeout;
                     break;
                 }
                 // Wire numbers other than 0, 1 and 2 are rejected rather than cast. A newer
@@ -758,11 +757,11 @@ namespace vr_app_sns_proto {
         private static void  Write(vr_app_sns_proto.give_gift_user_type_code value, ProtoBuf.ProtoWriter dest) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (((vr_app_sns_proto.give_gift_user_type_code)(value))) {
-                case vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_host: {
+                case vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_partner: {
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                     break;
                 }
-                case vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_audience: {
+                case vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_sponsor: {
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                     break;
                 }
@@ -773,4 +772,3 @@ namespace vr_app_sns_proto {
             }
         }
     }
-}
