@@ -719,4 +719,527 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         // Unknown fields captured on read are re-emitted last, keeping round trips lossless.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
+
+    private static brocast_protos.Room_HelloReq Read(brocast_protos.Room_HelloReq instance, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) switch (field) {
+            case 1:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloReq(), source);
+                instance.roomid = source.ReadUInt32();
+                break;
+            case 2:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloReq(), source);
+                instance.sub_roomid = source.ReadUInt32();
+                break;
+            case 3:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloReq(), source);
+                instance.cur_time = source.ReadUInt32();
+                break;
+            case 4:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloReq(), source);
+                {
+                    var tmp = source.ReadString();
+                    if (tmp != null) instance.uuid = tmp;
+                }
+                break;
+            case 5:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloReq(), source);
+                instance.gameid = source.ReadUInt32();
+                break;
+            case 6:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloReq(), source);
+                instance.client_type = source.ReadUInt32();
+                break;
+            case 7:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloReq(), source);
+                instance.source_type = source.ReadUInt32();
+                break;
+            default:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloReq(), source);
+                source.AppendExtensionData(instance);
+                break;
+        }
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloReq(), source);
+        return instance;
+    }
+
+    private static void Write(brocast_protos.Room_HelloRsp instance, ProtoBuf.ProtoWriter dest) {
+        if (!ReferenceEquals(instance.GetType(), typeof(brocast_protos.Room_HelloRsp))) ThrowUnexpectedSubtype(typeof(brocast_protos.Room_HelloRsp), instance.GetType());
+        var tmp0 = instance.result;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(tmp0, dest);
+        var tmp1 = instance.hello_timespan;
+        if (tmp1 != 0u)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static brocast_protos.Room_HelloRsp Read(brocast_protos.Room_HelloRsp instance, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) switch (field) {
+            case 1:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloRsp(), source);
+                instance.result = source.ReadUInt32();
+                break;
+            case 2:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloRsp(), source);
+                instance.hello_timespan = source.ReadUInt32();
+                break;
+            default:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloRsp(), source);
+                source.AppendExtensionData(instance);
+                break;
+        }
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_HelloRsp(), source);
+        return instance;
+    }
+
+    private static void Write(brocast_protos.Room_LeaveReq instance, ProtoBuf.ProtoWriter dest) {
+        if (!ReferenceEquals(instance.GetType(), typeof(brocast_protos.Room_LeaveReq))) ThrowUnexpectedSubtype(typeof(brocast_protos.Room_LeaveReq), instance.GetType());
+        var tmp0 = instance.roomid;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(tmp0, dest);
+        var tmp1 = instance.sub_roomid;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
+        var tmp2 = instance.uuid;
+        if (tmp2 != null && tmp2 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
+        }
+        var tmp3 = instance.gameid;
+        if (tmp3 != 0u)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp3, dest);
+        }
+        var tmp4 = instance.client_type;
+        if (tmp4 != 0u)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp4, dest);
+        }
+        var tmp5 = instance.source_type;
+        if (tmp5 != 0u)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp5, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static brocast_protos.Room_LeaveReq Read(brocast_protos.Room_LeaveReq instance, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) switch (field) {
+            case 1:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveReq(), source);
+                instance.roomid = source.ReadUInt32();
+                break;
+            case 2:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveReq(), source);
+                instance.sub_roomid = source.ReadUInt32();
+                break;
+            case 3:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveReq(), source);
+                {
+                    var tmp = source.ReadString();
+                    if (tmp != null) instance.uuid = tmp;
+                }
+                break;
+            case 4:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveReq(), source);
+                instance.gameid = source.ReadUInt32();
+                break;
+            case 5:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveReq(), source);
+                instance.client_type = source.ReadUInt32();
+                break;
+            case 6:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveReq(), source);
+                instance.source_type = source.ReadUInt32();
+                break;
+            default:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveReq(), source);
+                source.AppendExtensionData(instance);
+                break;
+        }
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveReq(), source);
+        return instance;
+    }
+
+    private static void Write(brocast_protos.Room_LeaveRsp instance, ProtoBuf.ProtoWriter dest) {
+        if (!ReferenceEquals(instance.GetType(), typeof(brocast_protos.Room_LeaveRsp))) ThrowUnexpectedSubtype(typeof(brocast_protos.Room_LeaveRsp), instance.GetType());
+        var tmp0 = instance.result;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(tmp0, dest);
+        var tmp1 = instance.errMsg;
+        if (tmp1 != null && tmp1 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static brocast_protos.Room_LeaveRsp Read(brocast_protos.Room_LeaveRsp instance, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) switch (field) {
+            case 1:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveRsp(), source);
+                instance.result = source.ReadUInt32();
+                break;
+            case 2:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveRsp(), source);
+                {
+                    var tmp = source.ReadString();
+                    if (tmp != null) instance.errMsg = tmp;
+                }
+                break;
+            default:
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveRsp(), source);
+                source.AppendExtensionData(instance);
+                break;
+        }
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new brocast_protos.Room_LeaveRsp(), source);
+        return instance;
+    }
+
+    private static void Write(brocast_protos.serviceproxy_cmd_types value, ProtoBuf.ProtoWriter dest) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value)
+        {
+            case brocast_protos.serviceproxy_cmd_types.CMD_SERVICEPROXY:
+                ProtoBuf.ProtoWriter.WriteInt32(5376, dest);
+                break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+                break;
+        }
+    }
+
+    private static brocast_protos.serviceproxy_cmd_types Read(brocast_protos.serviceproxy_cmd_types value, ProtoBuf.ProtoReader source) {
+        int raw = source.ReadInt32();
+        switch (raw)
+        {
+            case 5376:
+                value = brocast_protos.serviceproxy_cmd_types.CMD_SERVICEPROXY;
+                break;
+            default:
+                source.ThrowEnumException(typeof(brocast_protos.serviceproxy_cmd_types), raw);
+                break;
+        }
+        return value;
+    }
+
+    private static void Write(brocast_protos.serviceproxy_subcmd value, ProtoBuf.ProtoWriter dest) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value)
+        {
+            case brocast_protos.serviceproxy_subcmd.SUBCMD_SERVICEPROXY_PUSH:
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                break;
+            case brocast_protos.serviceproxy_subcmd.SUBCMD_SERVICEPROXY_ROOM_ENTER:
+                ProtoBuf.ProtoWriter.WriteInt32(34, dest);
+                break;
+            case brocast_protos.serviceproxy_subcmd.SUBCMD_SERVICEPROXY_ROOM_LEAVE:
+                ProtoBuf.ProtoWriter.WriteInt32(35, dest);
+                break;
+            case brocast_protos.serviceproxy_subcmd.SUBCMD_SERVICEPROXY_ROOM_HELLO:
+                ProtoBuf.ProtoWriter.WriteInt32(36, dest);
+                break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+                break;
+        }
+    }
+
+    private static brocast_protos.serviceproxy_subcmd Read(brocast_protos.serviceproxy_subcmd value, ProtoBuf.ProtoReader source) {
+        int raw = source.ReadInt32();
+        switch (raw)
+        {
+            case 4:
+                value = brocast_protos.serviceproxy_subcmd.SUBCMD_SERVICEPROXY_PUSH;
+                break;
+            case 34:
+                value = brocast_protos.serviceproxy_subcmd.SUBCMD_SERVICEPROXY_ROOM_ENTER;
+                break;
+            case 35:
+                value = brocast_protos.serviceproxy_subcmd.SUBCMD_SERVICEPROXY_ROOM_LEAVE;
+                break;
+            case 36:
+                value = brocast_protos.serviceproxy_subcmd.SUBCMD_SERVICEPROXY_ROOM_HELLO;
+                break;
+            default:
+                source.ThrowEnumException(typeof(brocast_protos.serviceproxy_subcmd), raw);
+                break;
+        }
+        return value;
+    }
+
+    private static void Write(brocast_protos.SourceType value, ProtoBuf.ProtoWriter dest) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value)
+        {
+            case brocast_protos.SourceType.SOURCE_TYPE_SYB_LIVE:
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_TGA_WEB:
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_PCLIVE_PC:
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_PCLIVE_WEB:
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_PCLIVE_WEB_H5:
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_LOL_TGP_WEB:
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_PCLIVE_TIANDAO:
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_SPEED_H5:
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_TGP_3RD_LIVE:
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_XUANYUAN_WEB:
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_XUNXIAN_WEB:
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_DONGMAN_H5:
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_PHONE_VIDEO_SDK:
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_YULONG_WEB_H5:
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_TGP_SELF_VIDEO_WEB:
+                ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_GAME_MOMENT_APP_ANDROID:
+                ProtoBuf.ProtoWriter.WriteInt32(16, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_GAME_MOMENT_APP_IOS:
+                ProtoBuf.ProtoWriter.WriteInt32(17, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_LOL_DIANSHITAI_H5:
+                ProtoBuf.ProtoWriter.WriteInt32(18, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_QQ_SANGUO:
+                ProtoBuf.ProtoWriter.WriteInt32(19, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_FIFA:
+                ProtoBuf.ProtoWriter.WriteInt32(20, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_GAMETIME_WEB_FLASH:
+                ProtoBuf.ProtoWriter.WriteInt32(21, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_GAME_VIDEO:
+                ProtoBuf.ProtoWriter.WriteInt32(22, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_GCROSS_HELPER:
+                ProtoBuf.ProtoWriter.WriteInt32(23, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_MAOXIANDAO:
+                ProtoBuf.ProtoWriter.WriteInt32(24, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_FIFA_H5:
+                ProtoBuf.ProtoWriter.WriteInt32(25, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_EVERYONE_LIVE:
+                ProtoBuf.ProtoWriter.WriteInt32(26, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_VR_APP_ANDROID:
+                ProtoBuf.ProtoWriter.WriteInt32(27, dest);
+                break;
+            case brocast_protos.SourceType.SOURCE_TYPE_VR_APP_IOS:
+                ProtoBuf.ProtoWriter.WriteInt32(28, dest);
+                break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+                break;
+        }
+    }
+
+    private static brocast_protos.SourceType Read(brocast_protos.SourceType value, ProtoBuf.ProtoReader source) {
+        int raw = source.ReadInt32();
+        switch (raw)
+        {
+            case 1:
+                value = brocast_protos.SourceType.SOURCE_TYPE_SYB_LIVE;
+                break;
+            case 2:
+                value = brocast_protos.SourceType.SOURCE_TYPE_TGA_WEB;
+                break;
+            case 3:
+                value = brocast_protos.SourceType.SOURCE_TYPE_PCLIVE_PC;
+                break;
+            case 4:
+                value = brocast_protos.SourceType.SOURCE_TYPE_PCLIVE_WEB;
+                break;
+            case 5:
+                value = brocast_protos.SourceType.SOURCE_TYPE_PCLIVE_WEB_H5;
+                break;
+            case 6:
+                value = brocast_protos.SourceType.SOURCE_TYPE_LOL_TGP_WEB;
+                break;
+            case 7:
+                value = brocast_protos.SourceType.SOURCE_TYPE_PCLIVE_TIANDAO;
+                break;
+            case 8:
+                value = brocast_protos.SourceType.SOURCE_TYPE_SPEED_H5;
+                break;
+            case 9:
+                value = brocast_protos.SourceType.SOURCE_TYPE_TGP_3RD_LIVE;
+                break;
+            case 10:
+                value = brocast_protos.SourceType.SOURCE_TYPE_XUANYUAN_WEB;
+                break;
+            case 11:
+                value = brocast_protos.SourceType.SOURCE_TYPE_XUNXIAN_WEB;
+                break;
+            case 12:
+                value = brocast_protos.SourceType.SOURCE_TYPE_DONGMAN_H5;
+                break;
+            case 13:
+                value = brocast_protos.SourceType.SOURCE_TYPE_PHONE_VIDEO_SDK;
+                break;
+            case 14:
+                value = brocast_protos.SourceType.SOURCE_TYPE_YULONG_WEB_H5;
+                break;
+            case 15:
+                value = brocast_protos.SourceType.SOURCE_TYPE_TGP_SELF_VIDEO_WEB;
+                break;
+            case 16:
+                value = brocast_protos.SourceType.SOURCE_TYPE_GAME_MOMENT_APP_ANDROID;
+                break;
+            case 17:
+                value = brocast_protos.SourceType.SOURCE_TYPE_GAME_MOMENT_APP_IOS;
+                break;
+            case 18:
+                value = brocast_protos.SourceType.SOURCE_TYPE_LOL_DIANSHITAI_H5;
+                break;
+            case 19:
+                value = brocast_protos.SourceType.SOURCE_TYPE_QQ_SANGUO;
+                break;
+            case 20:
+                value = brocast_protos.SourceType.SOURCE_TYPE_FIFA;
+                break;
+            case 21:
+                value = brocast_protos.SourceType.SOURCE_TYPE_GAMETIME_WEB_FLASH;
+                break;
+            case 22:
+                value = brocast_protos.SourceType.SOURCE_TYPE_GAME_VIDEO;
+                break;
+            case 23:
+                value = brocast_protos.SourceType.SOURCE_TYPE_GCROSS_HELPER;
+                break;
+            case 24:
+                value = brocast_protos.SourceType.SOURCE_TYPE_MAOXIANDAO;
+                break;
+            case 25:
+                value = brocast_protos.SourceType.SOURCE_TYPE_FIFA_H5;
+                break;
+            case 26:
+                value = brocast_protos.SourceType.SOURCE_TYPE_EVERYONE_LIVE;
+                break;
+            case 27:
+                value = brocast_protos.SourceType.SOURCE_TYPE_VR_APP_ANDROID;
+                break;
+            case 28:
+                value = brocast_protos.SourceType.SOURCE_TYPE_VR_APP_IOS;
+                break;
+            default:
+                source.ThrowEnumException(typeof(brocast_protos.SourceType), raw);
+                break;
+        }
+        return value;
+    }
+
+    private static void Write(herotime_protos.ApplyDownloadVideoReq instance, ProtoBuf.ProtoWriter dest) {
+        if (!ReferenceEquals(instance.GetType(), typeof(herotime_protos.ApplyDownloadVideoReq))) ThrowUnexpectedSubtype(typeof(herotime_protos.ApplyDownloadVideoReq), instance.GetType());
+        var tmp0 = instance.file_uuid;
+        if (tmp0 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp0, dest);
+        }
+        var tmp1 = instance.platform;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
+        var tmp2 = instance.speed;
+        if (tmp2 != 0u)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp2, dest);
+        }
+        var tmp3 = instance.defaultfmt;
+        if (tmp3 != null && tmp3 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp3, dest);
+        }
+        var tmp4 = instance.network;
+        if (tmp4 != 0u)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp4, dest);
+        }
+        var tmp5 = instance.mcc;
+        if (tmp5 != 460u)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp5, dest);
+        }
+        var tmp6 = instance.mnc;
+        if (tmp6 != 0u)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp6, dest);
+        }
+        var tmp7 = instance.lng;
+        if (tmp7 != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(tmp7, dest);
+        }
+        var tmp8 = instance.lat;
+        if (tmp8 != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(tmp8, dest);
+        }
+        var tmp9 = instance.game_id;
+        if (tmp9 != 0u)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp9, dest);
+        }
+        var tmp10 = instance.source;
+        if (tmp10 != 0u)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp10, dest);
+        }
+        var tmp11 = instance.pkg_name;
+        if (tmp11 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp11, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
 }

@@ -612,4 +612,501 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// Re-emits unknown fields captured on read, after the declared ones.
 		ProtoWriter.AppendExtensionData(message, writer);
 	}
+
+	private static live_ctrl_cmd_notify.EnterRoomNotifyMsg Read(live_ctrl_cmd_notify.EnterRoomNotifyMsg message, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (message == null)
+			{
+				message = new live_ctrl_cmd_notify.EnterRoomNotifyMsg();
+				ProtoReader.NoteObject(message, reader);
+			}
+			switch (field)
+			{
+				case 1:
+					message.GameId = reader.ReadUInt32();
+					break;
+				case 2:
+					message.RoomId = reader.ReadUInt32();
+					break;
+				case 3:
+					message.UserType = reader.ReadUInt32();
+					break;
+				case 4:
+					message.UserIdentity = reader.ReadUInt32();
+					break;
+				case 5:
+					message.ClientType = reader.ReadUInt32();
+					break;
+				case 6:
+					message.AreaId = reader.ReadUInt32();
+					break;
+				case 7:
+					message.client_version = reader.ReadUInt32();
+					break;
+				case 8:
+				{
+					string accountid = reader.ReadString();
+					if (accountid != null)
+						message.accountid = accountid;
+					break;
+				}
+				case 9:
+					message.account_type = reader.ReadUInt32();
+					break;
+				case 10:
+				{
+					string uuid = reader.ReadString();
+					if (uuid != null)
+						message.uuid = uuid;
+					break;
+				}
+				case 11:
+					message.real_game_id = reader.ReadUInt32();
+					break;
+				case 12:
+				{
+					byte[] user_nick = ProtoReader.AppendBytes(message.user_nick, reader);
+					if (user_nick != null)
+						message.user_nick = user_nick;
+					break;
+				}
+				case 13:
+				{
+					byte[] logo_url = ProtoReader.AppendBytes(message.logo_url, reader);
+					if (logo_url != null)
+						message.logo_url = logo_url;
+					break;
+				}
+				default:
+					reader.AppendExtensionData(message);
+					break;
+			}
+		}
+		if (message == null)
+		{
+			message = new live_ctrl_cmd_notify.EnterRoomNotifyMsg();
+			ProtoReader.NoteObject(message, reader);
+		}
+		return message;
+	}
+
+	private static void Write(live_ctrl_cmd_notify.LivePicNotifyMsg message, ProtoWriter writer)
+	{
+		if (message.GetType() != typeof(live_ctrl_cmd_notify.LivePicNotifyMsg))
+			TypeModel.ThrowUnexpectedSubtype(typeof(live_ctrl_cmd_notify.LivePicNotifyMsg), message.GetType());
+
+		uint room_id = message.room_id;
+		if (room_id != 0u)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt32(room_id, writer);
+		}
+		byte[] user_id = message.user_id;
+		if (user_id != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteBytes(user_id, writer);
+		}
+		byte[] loginsign = message.loginsign;
+		if (loginsign != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			ProtoWriter.WriteBytes(loginsign, writer);
+		}
+		ProtoWriter.AppendExtensionData(message, writer);
+	}
+
+	private static live_ctrl_cmd_notify.LivePicNotifyMsg Read(live_ctrl_cmd_notify.LivePicNotifyMsg message, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (message == null)
+			{
+				message = new live_ctrl_cmd_notify.LivePicNotifyMsg();
+				ProtoReader.NoteObject(message, reader);
+			}
+			switch (field)
+			{
+				case 1:
+					message.room_id = reader.ReadUInt32();
+					break;
+				case 2:
+				{
+					byte[] user_id = ProtoReader.AppendBytes(message.user_id, reader);
+					if (user_id != null)
+						message.user_id = user_id;
+					break;
+				}
+				case 3:
+				{
+					byte[] loginsign = ProtoReader.AppendBytes(message.loginsign, reader);
+					if (loginsign != null)
+						message.loginsign = loginsign;
+					break;
+				}
+				default:
+					reader.AppendExtensionData(message);
+					break;
+			}
+		}
+		if (message == null)
+		{
+			message = new live_ctrl_cmd_notify.LivePicNotifyMsg();
+			ProtoReader.NoteObject(message, reader);
+		}
+		return message;
+	}
+
+	private static void Write(live_ctrl_cmd_notify.LivePicNotifyReq message, ProtoWriter writer)
+	{
+		if (message.GetType() != typeof(live_ctrl_cmd_notify.LivePicNotifyReq))
+			TypeModel.ThrowUnexpectedSubtype(typeof(live_ctrl_cmd_notify.LivePicNotifyReq), message.GetType());
+
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(message.room_id, writer);
+		uint user_num = message.user_num;
+		if (user_num != 0u)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteUInt32(user_num, writer);
+		}
+		ProtoWriter.AppendExtensionData(message, writer);
+	}
+
+	private static live_ctrl_cmd_notify.LivePicNotifyReq Read(live_ctrl_cmd_notify.LivePicNotifyReq message, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (message == null)
+			{
+				message = new live_ctrl_cmd_notify.LivePicNotifyReq();
+				ProtoReader.NoteObject(message, reader);
+			}
+			switch (field)
+			{
+				case 1:
+					message.room_id = reader.ReadUInt32();
+					break;
+				case 2:
+					message.user_num = reader.ReadUInt32();
+					break;
+				default:
+					reader.AppendExtensionData(message);
+					break;
+			}
+		}
+		if (message == null)
+		{
+			message = new live_ctrl_cmd_notify.LivePicNotifyReq();
+			ProtoReader.NoteObject(message, reader);
+		}
+		return message;
+	}
+
+	private static void Write(live_ctrl_cmd_notify.LivePicNotifyRsp message, ProtoWriter writer)
+	{
+		if (message.GetType() != typeof(live_ctrl_cmd_notify.LivePicNotifyRsp))
+			TypeModel.ThrowUnexpectedSubtype(typeof(live_ctrl_cmd_notify.LivePicNotifyRsp), message.GetType());
+
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(message.result, writer);
+		uint user_num = message.user_num;
+		if (user_num != 0u)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteUInt32(user_num, writer);
+		}
+		byte[] err_msg = message.err_msg;
+		if (err_msg != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			ProtoWriter.WriteBytes(err_msg, writer);
+		}
+		ProtoWriter.AppendExtensionData(message, writer);
+	}
+
+	private static live_ctrl_cmd_notify.LivePicNotifyRsp Read(live_ctrl_cmd_notify.LivePicNotifyRsp message, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (message == null)
+			{
+				message = new live_ctrl_cmd_notify.LivePicNotifyRsp();
+				ProtoReader.NoteObject(message, reader);
+			}
+			switch (field)
+			{
+				case 1:
+					message.result = reader.ReadUInt32();
+					break;
+				case 2:
+					message.user_num = reader.ReadUInt32();
+					break;
+				case 3:
+				{
+					byte[] err_msg = ProtoReader.AppendBytes(message.err_msg, reader);
+					if (err_msg != null)
+						message.err_msg = err_msg;
+					break;
+				}
+				default:
+					reader.AppendExtensionData(message);
+					break;
+			}
+		}
+		if (message == null)
+		{
+			message = new live_ctrl_cmd_notify.LivePicNotifyRsp();
+			ProtoReader.NoteObject(message, reader);
+		}
+		return message;
+	}
+
+	private static void Write(live_ctrl_cmd_notify.svr_cmd value, ProtoWriter writer)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		switch (value)
+		{
+			case live_ctrl_cmd_notify.svr_cmd.CMD_LIVE_CTRL_CMD_NOTIFY:
+				ProtoWriter.WriteInt32(24576, writer);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(writer, value);
+				break;
+		}
+	}
+
+	private static live_ctrl_cmd_notify.svr_cmd Read(live_ctrl_cmd_notify.svr_cmd value, ProtoReader reader)
+	{
+		int raw = reader.ReadInt32();
+		switch (raw)
+		{
+			case 24576:
+				return live_ctrl_cmd_notify.svr_cmd.CMD_LIVE_CTRL_CMD_NOTIFY;
+			default:
+				reader.ThrowEnumException(typeof(live_ctrl_cmd_notify.svr_cmd), raw);
+				return default(live_ctrl_cmd_notify.svr_cmd);
+		}
+	}
+
+	private static void Write(live_ctrl_cmd_notify.svr_subcmd value, ProtoWriter writer)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		switch (value)
+		{
+			case live_ctrl_cmd_notify.svr_subcmd.SUBCMD_LIVE_PIC_NOTIFY:
+				ProtoWriter.WriteInt32(1, writer);
+				break;
+			case live_ctrl_cmd_notify.svr_subcmd.SUBCMD_ENTER_ROOM_NOTICE:
+				ProtoWriter.WriteInt32(2, writer);
+				break;
+			case live_ctrl_cmd_notify.svr_subcmd.SUBCMD_LEAVE_ROOM_NOTICE:
+				ProtoWriter.WriteInt32(3, writer);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(writer, value);
+				break;
+		}
+	}
+
+	private static live_ctrl_cmd_notify.svr_subcmd Read(live_ctrl_cmd_notify.svr_subcmd value, ProtoReader reader)
+	{
+		int raw = reader.ReadInt32();
+		switch (raw)
+		{
+			case 1:
+				return live_ctrl_cmd_notify.svr_subcmd.SUBCMD_LIVE_PIC_NOTIFY;
+			case 2:
+				return live_ctrl_cmd_notify.svr_subcmd.SUBCMD_ENTER_ROOM_NOTICE;
+			case 3:
+				return live_ctrl_cmd_notify.svr_subcmd.SUBCMD_LEAVE_ROOM_NOTICE;
+			default:
+				reader.ThrowEnumException(typeof(live_ctrl_cmd_notify.svr_subcmd), raw);
+				return default(live_ctrl_cmd_notify.svr_subcmd);
+		}
+	}
+
+	private static void Write(syrecordconf_protos.GetGamewithSDKReq message, ProtoWriter writer)
+	{
+		if (message.GetType() != typeof(syrecordconf_protos.GetGamewithSDKReq))
+			TypeModel.ThrowUnexpectedSubtype(typeof(syrecordconf_protos.GetGamewithSDKReq), message.GetType());
+
+		byte[] user_id = message.user_id;
+		if (user_id != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteBytes(user_id, writer);
+		}
+		uint source = message.source;
+		if (source != 0u)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteUInt32(source, writer);
+		}
+		ProtoWriter.AppendExtensionData(message, writer);
+	}
+
+	private static syrecordconf_protos.GetGamewithSDKReq Read(syrecordconf_protos.GetGamewithSDKReq message, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (message == null)
+			{
+				message = new syrecordconf_protos.GetGamewithSDKReq();
+				ProtoReader.NoteObject(message, reader);
+			}
+			switch (field)
+			{
+				case 1:
+				{
+					byte[] user_id = ProtoReader.AppendBytes(message.user_id, reader);
+					if (user_id != null)
+						message.user_id = user_id;
+					break;
+				}
+				case 2:
+					message.source = reader.ReadUInt32();
+					break;
+				default:
+					reader.AppendExtensionData(message);
+					break;
+			}
+		}
+		if (message == null)
+		{
+			message = new syrecordconf_protos.GetGamewithSDKReq();
+			ProtoReader.NoteObject(message, reader);
+		}
+		return message;
+	}
+
+	private static void Write(syrecordconf_protos.GetGamewithSDKRsp message, ProtoWriter writer)
+	{
+		if (message.GetType() != typeof(syrecordconf_protos.GetGamewithSDKRsp))
+			TypeModel.ThrowUnexpectedSubtype(typeof(syrecordconf_protos.GetGamewithSDKRsp), message.GetType());
+
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(message.result, writer);
+		List<byte[]> pkg_names = message.pkg_names;
+		if (pkg_names != null)
+		{
+			foreach (byte[] item in pkg_names)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				ProtoWriter.WriteBytes(item, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData(message, writer);
+	}
+
+	private static syrecordconf_protos.GetGamewithSDKRsp Read(syrecordconf_protos.GetGamewithSDKRsp message, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (message == null)
+			{
+				message = new syrecordconf_protos.GetGamewithSDKRsp();
+				ProtoReader.NoteObject(message, reader);
+			}
+			switch (field)
+			{
+				case 1:
+					message.result = reader.ReadUInt32();
+					break;
+				case 2:
+				{
+					List<byte[]> pkg_names = message.pkg_names;
+					int itemField = reader.FieldNumber;
+					do { pkg_names.Add(ProtoReader.AppendBytes(null, reader)); }
+					while (reader.TryReadFieldHeader(itemField));
+					break;
+				}
+				default:
+					reader.AppendExtensionData(message);
+					break;
+			}
+		}
+		if (message == null)
+		{
+			message = new syrecordconf_protos.GetGamewithSDKRsp();
+			ProtoReader.NoteObject(message, reader);
+		}
+		return message;
+	}
+
+	private static void Write(syrecordconf_protos.GetUpgradeInfoReq message, ProtoWriter writer)
+	{
+		if (message.GetType() != typeof(syrecordconf_protos.GetUpgradeInfoReq))
+			TypeModel.ThrowUnexpectedSubtype(typeof(syrecordconf_protos.GetUpgradeInfoReq), message.GetType());
+
+		byte[] user_id = message.user_id;
+		if (user_id != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteBytes(user_id, writer);
+		}
+		byte[] pkg_name = message.pkg_name;
+		if (pkg_name != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteBytes(pkg_name, writer);
+		}
+		byte[] os_version = message.os_version;
+		if (os_version != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			ProtoWriter.WriteBytes(os_version, writer);
+		}
+		byte[] sdk_version = message.sdk_version;
+		if (sdk_version != null)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			ProtoWriter.WriteBytes(sdk_version, writer);
+		}
+		byte[] plugin_version = message.plugin_version;
+		if (plugin_version != null)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+			ProtoWriter.WriteBytes(plugin_version, writer);
+		}
+		byte[] phone_type = message.phone_type;
+		if (phone_type != null)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+			ProtoWriter.WriteBytes(phone_type, writer);
+		}
+		uint source = message.source;
+		if (source != 0u)
+		{
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+			ProtoWriter.WriteUInt32(source, writer);
+		}
+		byte[] openid = message.openid;
+		if (openid != null)
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+			ProtoWriter.WriteBytes(openid, writer);
+		}
+		byte[] access_token = message.access_token;
+		if (access_token != null)
+		{
+			ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+			ProtoWriter.WriteBytes(access_token, writer);
+		}
+		ulong qqappid = message.qqappid;
+		if (qqappid != 0UL)
+		{
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+			ProtoWriter.WriteUInt64(qqappid, writer);
+		}
+		ProtoWriter.AppendExtensionData(message, writer);
+	}
 }
