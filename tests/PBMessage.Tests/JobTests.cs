@@ -115,6 +115,8 @@ namespace PBMessage.Tests
                 typeof(GetBattlePointInfoReq), typeof(GetBattlePointInfoRsp), typeof(BattlePoint), typeof(TeamPoint),
                 typeof(PlayerPoint), typeof(GetUserBattleSupportReq), typeof(GetUserBattleSupportRsp),
                 typeof(UserBattleSupportInfo));
+            // an empty uuid is the declared default: it is not sent and must read back as ""
+            Assert.Equal("", ((VipUserInfo)Model.DeepClone(new VipUserInfo { uuid = "" })).uuid);
         }
 
         [Fact]

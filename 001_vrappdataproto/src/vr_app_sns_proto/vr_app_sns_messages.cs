@@ -1137,7 +1137,7 @@ namespace vr_app_sns_proto
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"VipUserInfo")]
     public class VipUserInfo : global::ProtoBuf.IExtensible
     {
-        private string _uuid;
+        private string _uuid = @"";
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"uuid", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string uuid
