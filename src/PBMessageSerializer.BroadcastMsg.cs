@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Maps each serialized type to its index in this model. The static Write/Read overloads below

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 public sealed partial class PBMessageSerializer : TypeModel

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using System;
 using System.Collections.Generic;
 using vr_app_sns_proto;
 

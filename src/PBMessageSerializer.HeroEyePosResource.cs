@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using ProtoBuf;
-using ProtoBuf.Meta;
 public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>

@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using ProtoBuf;
-using ProtoBuf.Meta;
 public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Writes fields 1 to 4 in ascending order, then any unknown fields kept from an earlier read.

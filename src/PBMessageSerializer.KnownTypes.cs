@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ProtoBuf;
 using ProtoBuf.Meta;
         
 public sealed partial class PBMessageSerializer : TypeModel

@@ -1,8 +1,6 @@
 using vr_app_data_proto;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using System;
-using System.Collections.Generic;
 
 public sealed partial class PBMessageSerializer : TypeModel {
     

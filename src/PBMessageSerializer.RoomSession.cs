@@ -1,9 +1,4 @@
 #pragma warning disable 1591, 0612, 3021
-using brocast_protos;
-using ProtoBuf;
-using ProtoBuf.Meta;
-using System;
-using System.Collections.Generic;
 
 public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 

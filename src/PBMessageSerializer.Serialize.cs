@@ -1,6 +1,3 @@
-using ProtoBuf.Serializers;
-using ProtoBuf.Meta;
-using ProtoBuf;
 
 public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {

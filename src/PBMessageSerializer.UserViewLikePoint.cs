@@ -1,5 +1,3 @@
-    using System;
-    using ProtoBuf;
     using ProtoBuf.Meta;
 
 

@@ -1,8 +1,6 @@
-using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-using ProtoBuf.Serializers;
 
 
 public sealed partial class PBMessageSerializer : TypeModel

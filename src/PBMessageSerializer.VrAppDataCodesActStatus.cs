@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using System;
 using System.Collections.Generic;
 
 public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {

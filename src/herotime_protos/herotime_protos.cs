@@ -1,12 +1,4 @@
 namespace herotime_protos {
-using global::System;
-using ProtoBuf;
-using System.Collections.Generic;
-using global::System.ComponentModel;
-
-
-
-
 	/// <summary>
 	/// Command id used on the wire. The serializer accepts only the listed member, so adding a
 	/// value here also needs the matching Write/Read branch.
