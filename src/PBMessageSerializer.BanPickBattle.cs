@@ -118,7 +118,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     // StartSubItem and EndSubItem wrap the nested write so the writer can fill in
                     // the length prefix for this element once its size is known.
                     SubItemToken token = ProtoWriter.StartSubItem(info_list, writer);
-                    Write((vr_app_data_proto.BanPickInfo)info_list, writer);
+                    Write(info_list, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -154,7 +154,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             	    SubItemToken token = ProtoReader.StartSubItem(reader);
             	    // Each element is always read into a fresh BanPickInfo (null is passed in), so
             	    // elements never share or merge state.
-            	    item = (vr_app_data_proto.BanPickInfo)Read((vr_app_data_proto.BanPickInfo)null, reader);
+            	    item = Read((vr_app_data_proto.BanPickInfo)null, reader);
             	    ProtoReader.EndSubItem(token, reader);
             	    // TryReadFieldHeader consumes the next header only when it matches this field
             	    // number, otherwise it leaves it for the outer loop.
@@ -377,14 +377,14 @@ public sealed partial class PBMessageSerializer : TypeModel
             // The nested ClanInfo is written inside a length-prefixed sub-item so its own fields
             // and extension data stay separate from BattleInfo's.
             SubItemToken token = ProtoWriter.StartSubItem(instance.red_clan, writer);
-            Write((vr_app_data_proto.ClanInfo)instance.red_clan, writer);
+            Write(instance.red_clan, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         if (instance.blue_clan != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(instance.blue_clan, writer);
-            Write((vr_app_data_proto.ClanInfo)instance.blue_clan, writer);
+            Write(instance.blue_clan, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         if (instance.video_time_cfg != null)
@@ -424,7 +424,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             	    // null.
             	    vr_app_data_proto.ClanInfo red_clan = instance.red_clan;
             	    SubItemToken token = ProtoReader.StartSubItem(reader);
-            	    red_clan = (vr_app_data_proto.ClanInfo)Read(red_clan, reader);
+            	    red_clan = Read(red_clan, reader);
             	    ProtoReader.EndSubItem(token, reader);
             	    // Read never returns null, so the assignment always takes place; the check
             	    // keeps an existing reference only in the sense that the same object comes
@@ -438,7 +438,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             	    // in one switch scope.
             	    vr_app_data_proto.ClanInfo blue_clan = instance.blue_clan;
             	    SubItemToken blue_clan_token = ProtoReader.StartSubItem(reader);
-            	    blue_clan = (vr_app_data_proto.ClanInfo)Read(blue_clan, reader);
+            	    blue_clan = Read(blue_clan, reader);
             	    ProtoReader.EndSubItem(blue_clan_token, reader);
             	    vr_app_data_proto.ClanInfo blue_clan_recycle = blue_clan;
             	    if (blue_clan_recycle != null) instance.blue_clan = blue_clan_recycle;
@@ -532,7 +532,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(instance.battle_info, writer);
-            Write((vr_app_data_proto.BattleInfo)instance.battle_info, writer);
+            Write(instance.battle_info, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -554,7 +554,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             	    SubItemToken token = ProtoReader.StartSubItem(reader);
             	    // The nested Read consumes only up to the sub-item's end, so fields following
             	    // battle_info in the outer message are still read by this loop.
-            	    battle_info = (vr_app_data_proto.BattleInfo)Read(battle_info, reader);
+            	    battle_info = Read(battle_info, reader);
             	    ProtoReader.EndSubItem(token, reader);
             	    vr_app_data_proto.BattleInfo battle_info_recycle = battle_info;
             	    if (battle_info_recycle != null) instance.battle_info = battle_info_recycle;

@@ -21,27 +21,27 @@ public sealed partial class PBMessageSerializer : TypeModel {
             // header here is one byte, e.g. field 1 varint is (1 << 3) | 0 = 0x08, and a value of
             // 300 encodes as the two bytes 0xAC 0x02.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         {
             var tmp = obj.inner_id;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         {
             var tmp = obj.battle_id;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         {
             var tmp = obj.world_id;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         {
             var tmp = obj.room_id;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         {
             var tmp = obj.team1_name;
@@ -195,7 +195,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         {
             var tmp = obj.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         ProtoWriter.AppendExtensionData(obj, proto);
     }
@@ -274,7 +274,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         if(obj.game_id != 0) {
             var tmp = obj.game_id;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         ProtoWriter.AppendExtensionData(obj, proto);
     }
@@ -363,7 +363,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         if(obj.clan_id != 0) {
             var tmp = obj.clan_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         {
             var tmp = obj.clan_name;
@@ -499,7 +499,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         if(obj.update_time != 0) {
             var tmp = obj.update_time;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         ProtoWriter.AppendExtensionData(obj, proto);
     }
@@ -631,7 +631,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         {
             var tmp = obj.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         ProtoWriter.AppendExtensionData(obj, proto);
     }
@@ -687,7 +687,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         if(obj.eye_type != 0) {
             var tmp = obj.eye_type;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         ProtoWriter.AppendExtensionData(obj, proto);
     }
@@ -750,7 +750,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         {
             var tmp = obj.inner_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         ProtoWriter.AppendExtensionData(obj, proto);
     }
@@ -795,7 +795,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         {
             var tmp = obj.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
-            ProtoWriter.WriteUInt32((uint)tmp, proto);
+            ProtoWriter.WriteUInt32(tmp, proto);
         }
         {
             var tmp = obj.info_list;

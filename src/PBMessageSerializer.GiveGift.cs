@@ -11,10 +11,10 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // ThrowEnumException is called.
         global::vr_app_sns_proto.give_gift_user_type_code y = default(global::vr_app_sns_proto.give_gift_user_type_code);
 		int tmp = source.ReadInt32();
-		switch((int)tmp)
+		switch(tmp)
 		{
-			case (int)0: y = global::vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_partner; break;
-			case (int)1: y = global::vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_sponsor; break;
+			case 0: y = global::vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_partner; break;
+			case 1: y = global::vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_sponsor; break;
 			default: source.ThrowEnumException(typeof(global::vr_app_sns_proto.give_gift_user_type_code), tmp); break;
 		}
 		return y;
@@ -27,76 +27,76 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     {
         // Only the exact type is serialized; a subclass instance is rejected because its extra
         // members would otherwise be silently dropped.
-        if((object)obj.GetType() != (object)typeof(global::vr_app_sns_proto.GiveGiftUserBroad)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserBroad), obj.GetType());
-		uint args0 = (uint)obj.appid;
-        if(args0 != (uint)0)
+        if(obj.GetType() != typeof(global::vr_app_sns_proto.GiveGiftUserBroad)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserBroad), obj.GetType());
+		uint args0 = obj.appid;
+        if(args0 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
         }
-		uint args1 = (uint)obj.room_id;
-        if(args1 != (uint)0)
+		uint args1 = obj.room_id;
+        if(args1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
         }
-		uint args2 = (uint)obj.gift_id;
-        if(args2 != (uint)0)
+		uint args2 = obj.gift_id;
+        if(args2 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
         }
-		uint args3 = (uint)obj.target_type;
-        if(args3 != (uint)0)
+		uint args3 = obj.target_type;
+        if(args3 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
         }
 		// An empty but non-null array is still written, as a field with length 0, which is
 		// different from null, which writes nothing.
-		byte[] args4 = (byte[])obj.gift_target;
+		byte[] args4 = obj.gift_target;
         if(args4 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args4, dest);
         }
-		uint args5 = (uint)obj.battle_id;
-        if(args5 != (uint)0)
+		uint args5 = obj.battle_id;
+        if(args5 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args5, dest);
         }
-		uint args6 = (uint)obj.world_id;
-        if(args6 != (uint)0)
+		uint args6 = obj.world_id;
+        if(args6 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args6, dest);
         }
-		byte[] args7 = (byte[])obj.nick;
+		byte[] args7 = obj.nick;
         if(args7 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args7, dest);
         }
-		byte[] args8 = (byte[])obj.logo_url;
+		byte[] args8 = obj.logo_url;
         if(args8 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args8, dest);
         }
-		byte[] args9 = (byte[])obj.uuid;
+		byte[] args9 = obj.uuid;
         if(args9 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args9, dest);
         }
-		uint args10 = (uint)obj.inner_id;
-        if(args10 != (uint)0)
+		uint args10 = obj.inner_id;
+        if(args10 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
         }
-		byte[] args11 = (byte[])obj.user_team;
+		byte[] args11 = obj.user_team;
         if(args11 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
@@ -224,83 +224,83 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static void Write(global::vr_app_sns_proto.GiveGiftUserReq obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != (object)typeof(global::vr_app_sns_proto.GiveGiftUserReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserReq), obj.GetType());
-		uint args0 = (uint)obj.appid;
-        if(args0 != (uint)0)
+        if(obj.GetType() != typeof(global::vr_app_sns_proto.GiveGiftUserReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserReq), obj.GetType());
+		uint args0 = obj.appid;
+        if(args0 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
         }
-		uint args1 = (uint)obj.room_id;
+		uint args1 = obj.room_id;
         // room_id is written even when it is 0, unlike appid, so the field is always on the wire;
         // making it conditional would change the encoded bytes and lose the difference between
         // "absent" and "zero" for any reader that checks presence.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
-		uint args2 = (uint)obj.gift_id;
+		uint args2 = obj.gift_id;
         // gift_id is also written unconditionally, so a request with gift_id 0 still carries field
         // 3; keep this in step with room_id if the required fields change.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
-		uint args3 = (uint)obj.target_type;
-        if(args3 != (uint)0)
+		uint args3 = obj.target_type;
+        if(args3 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
         }
-		byte[] args4 = (byte[])obj.gift_target;
+		byte[] args4 = obj.gift_target;
         if(args4 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args4, dest);
         }
-		byte[] args5 = (byte[])obj.nick;
+		byte[] args5 = obj.nick;
         if(args5 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args5, dest);
         }
-		byte[] args6 = (byte[])obj.logo_url;
+		byte[] args6 = obj.logo_url;
         if(args6 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args6, dest);
         }
-		uint args7 = (uint)obj.battle_id;
-        if(args7 != (uint)0)
+		uint args7 = obj.battle_id;
+        if(args7 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args7, dest);
         }
-		uint args8 = (uint)obj.world_id;
-        if(args8 != (uint)0)
+		uint args8 = obj.world_id;
+        if(args8 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args8, dest);
         }
 		// target_team exists only on the request and goes out as field 10; in the broadcast, tag
 		// 10 is uuid.
-		byte[] args9 = (byte[])obj.target_team;
+		byte[] args9 = obj.target_team;
         if(args9 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args9, dest);
         }
-		uint args10 = (uint)obj.inner_id;
-        if(args10 != (uint)0)
+		uint args10 = obj.inner_id;
+        if(args10 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
         }
 		// user_type is carried as a plain uint here, and 0 is omitted like the other optional
 		// numbers.
-		uint args11 = (uint)obj.user_type;
-        if(args11 != (uint)0)
+		uint args11 = obj.user_type;
+        if(args11 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args11, dest);
         }
-		byte[] args12 = (byte[])obj.user_team;
+		byte[] args12 = obj.user_team;
         if(args12 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
@@ -424,14 +424,14 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static void Write(global::vr_app_sns_proto.GiveGiftUserRsp obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != (object)typeof(global::vr_app_sns_proto.GiveGiftUserRsp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserRsp), obj.GetType());
-		uint args0 = (uint)obj.result;
+        if(obj.GetType() != typeof(global::vr_app_sns_proto.GiveGiftUserRsp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserRsp), obj.GetType());
+		uint args0 = obj.result;
         // result is always emitted, even when 0, so a reply always contains field 1 and a reader
         // can tell a zero result from a missing one; cur_point, by contrast, is dropped when 0.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
-		uint args1 = (uint)obj.cur_point;
-        if(args1 != (uint)0)
+		uint args1 = obj.cur_point;
+        if(args1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
@@ -480,71 +480,71 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static void Write(global::vr_app_sns_proto.GiveGroupGiftUserBroad obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != (object)typeof(global::vr_app_sns_proto.GiveGroupGiftUserBroad)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGroupGiftUserBroad), obj.GetType());
-		uint args0 = (uint)obj.appid;
-        if(args0 != (uint)0)
+        if(obj.GetType() != typeof(global::vr_app_sns_proto.GiveGroupGiftUserBroad)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGroupGiftUserBroad), obj.GetType());
+		uint args0 = obj.appid;
+        if(args0 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
         }
-		uint args1 = (uint)obj.room_id;
-        if(args1 != (uint)0)
+		uint args1 = obj.room_id;
+        if(args1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
         }
-		uint args2 = (uint)obj.gift_id;
-        if(args2 != (uint)0)
+		uint args2 = obj.gift_id;
+        if(args2 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
         }
-		uint args3 = (uint)obj.target_type;
-        if(args3 != (uint)0)
+		uint args3 = obj.target_type;
+        if(args3 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
         }
-		byte[] args4 = (byte[])obj.gift_target;
+		byte[] args4 = obj.gift_target;
         if(args4 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args4, dest);
         }
-		byte[] args5 = (byte[])obj.nick;
+		byte[] args5 = obj.nick;
         if(args5 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args5, dest);
         }
-		byte[] args6 = (byte[])obj.logo_url;
+		byte[] args6 = obj.logo_url;
         if(args6 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args6, dest);
         }
-		byte[] args7 = (byte[])obj.uuid;
+		byte[] args7 = obj.uuid;
         if(args7 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(args7, dest);
         }
-		uint args8 = (uint)obj.inner_id;
-        if(args8 != (uint)0)
+		uint args8 = obj.inner_id;
+        if(args8 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args8, dest);
         }
 		// total_point and total_user_num are dropped when 0, so a group with no points or users
 		// yet sends neither field.
-		uint args9 = (uint)obj.total_point;
-        if(args9 != (uint)0)
+		uint args9 = obj.total_point;
+        if(args9 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args9, dest);
         }
-		uint args10 = (uint)obj.total_user_num;
-        if(args10 != (uint)0)
+		uint args10 = obj.total_user_num;
+        if(args10 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
@@ -552,27 +552,27 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		// status is cast to int and written with WriteInt32, not WriteUInt32 like the other
 		// varints, so a negative value takes the full ten-byte varint form; keep the reader on
 		// ReadInt32 to match.
-		int args11 = (int)obj.status;
-        if(args11 != (int)0)
+		int args11 = obj.status;
+        if(args11 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(args11, dest);
         }
 		// start_time is written as a 32-bit unsigned varint, and 0 is treated as unset and
 		// omitted.
-		uint args12 = (uint)obj.start_time;
-        if(args12 != (uint)0)
+		uint args12 = obj.start_time;
+        if(args12 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args12, dest);
         }
-		uint args13 = (uint)obj.user_type;
-        if(args13 != (uint)0)
+		uint args13 = obj.user_type;
+        if(args13 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(args13, dest);
         }
-		byte[] args14 = (byte[])obj.user_team;
+		byte[] args14 = obj.user_team;
         if(args14 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
@@ -581,7 +581,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		// Each ActUserInfo in user_list becomes its own repeated field 16, length-delimited; a
 		// null list writes nothing and an empty list also writes nothing, so a reader cannot tell
 		// the two apart.
-		System.Collections.Generic.List<global::vr_app_sns_proto.ActUserInfo> args15 = (System.Collections.Generic.List<global::vr_app_sns_proto.ActUserInfo>)obj.user_list;
+		System.Collections.Generic.List<global::vr_app_sns_proto.ActUserInfo> args15 = obj.user_list;
         if(args15 != null)
         {
             // List order is kept on the wire, so a reader that appends repeated fields rebuilds

@@ -31,7 +31,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields kept from an earlier read are written back after the known fields. Data
         // from a newer schema therefore survives a round trip.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static vr_app_data_proto.GetHeroEyeInfoReq Read(vr_app_data_proto.GetHeroEyeInfoReq message, ProtoBuf.ProtoReader reader)
@@ -111,7 +111,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 }
                 // Any field number not handled above is kept as raw extension data, whatever its
                 // wire type.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         // An empty input, or a null target with no fields, still yields a new default instance.
         // The method never returns null.
@@ -148,7 +148,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         // Unknown fields kept from an earlier read are written back after the known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static vr_app_data_proto.GetHeroEyeInfoRsp Read(vr_app_data_proto.GetHeroEyeInfoRsp message, ProtoBuf.ProtoReader reader)
@@ -204,7 +204,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         // Empty input still yields a new, registered default instance.
         if (message == null)
@@ -241,7 +241,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(needLatestData, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static vr_app_data_proto.GetHeroHotPosReq Read(vr_app_data_proto.GetHeroHotPosReq message, ProtoBuf.ProtoReader reader)
@@ -311,7 +311,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         if (message == null)
         {
@@ -344,7 +344,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static vr_app_data_proto.GetHeroHotPosRsp Read(vr_app_data_proto.GetHeroHotPosRsp message, ProtoBuf.ProtoReader reader)
@@ -394,7 +394,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         if (message == null)
         {
@@ -446,7 +446,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteUInt32(needLatestData, writer);
         }
         // Unknown fields kept from an earlier read are written back after the known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static vr_app_data_proto.GetHeroPosReq Read(vr_app_data_proto.GetHeroPosReq message, ProtoBuf.ProtoReader reader)
@@ -552,7 +552,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         // Empty input still yields a new, registered default instance.
         if (message == null)
@@ -610,7 +610,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static vr_app_data_proto.GetHeroPosRsp Read(vr_app_data_proto.GetHeroPosRsp message, ProtoBuf.ProtoReader reader)
@@ -693,7 +693,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         if (message == null)
         {
@@ -723,7 +723,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(gameId, writer);
         // Unknown fields kept from an earlier read are written back after the known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static vr_app_data_proto.GetHeroResourceReq Read(vr_app_data_proto.GetHeroResourceReq message, ProtoBuf.ProtoReader reader)
@@ -782,7 +782,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         // Empty input still yields a new, registered default instance.
         if (message == null)
@@ -816,6 +816,6 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 }

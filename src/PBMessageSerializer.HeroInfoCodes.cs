@@ -8,12 +8,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(vr_app_data_proto.GetRacePlanRsp obj, ProtoBuf.ProtoWriter writer) {
     // Only the exact type is accepted. A subclass may carry members this method does not know, so
     // it is rejected rather than written partially.
-    if ((object) obj.GetType() != (object) typeof(vr_app_data_proto.GetRacePlanRsp)) {
+    if (obj.GetType() != typeof(vr_app_data_proto.GetRacePlanRsp)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.GetRacePlanRsp), obj.GetType());
     }
     // There is no zero check here, unlike fields 3 and 4. A result of 0 still costs two bytes on
     // the wire: 0x08 0x00.
-    uint num = (uint) obj.result;
+    uint num = obj.result;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
     List<vr_app_data_proto.RaceInfo> race_info_list = obj.race_info_list;
@@ -36,19 +36,19 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         enumerator.Dispose();
       }
     }
-    num = (uint) obj.is_over;
+    num = obj.is_over;
     if (num != 0u) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
     }
-    num = (uint) obj.next_idx;
+    num = obj.next_idx;
     if (num != 0u) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
     }
     // Unknown fields captured on read are appended after the known ones. This lets a message from
     // a newer schema pass through without losing those fields.
-    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -133,7 +133,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   /// hero_id is dropped at zero. equip_list is written unpacked, with one field-2 header per id.
   /// </summary>
   private static void Write(vr_app_data_proto.HeroEquipInfo obj, ProtoBuf.ProtoWriter writer) {
-    if ((object) obj.GetType() != (object) typeof(vr_app_data_proto.HeroEquipInfo)) {
+    if (obj.GetType() != typeof(vr_app_data_proto.HeroEquipInfo)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.HeroEquipInfo), obj.GetType());
     }
     uint hero_id = obj.hero_id;
@@ -156,7 +156,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         enumerator.Dispose();
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static vr_app_data_proto.HeroEquipInfo Read(vr_app_data_proto.HeroEquipInfo obj, ProtoBuf.ProtoReader reader) {
@@ -216,7 +216,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   /// but its extension data.
   /// </summary>
   private static void Write(vr_app_data_proto.HeroKDAInfo obj, ProtoBuf.ProtoWriter writer) {
-    if ((object) obj.GetType() != (object) typeof(vr_app_data_proto.HeroKDAInfo)) {
+    if (obj.GetType() != typeof(vr_app_data_proto.HeroKDAInfo)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.HeroKDAInfo), obj.GetType());
     }
     uint num = obj.hero_id;
@@ -239,7 +239,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -304,7 +304,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   /// Each PosInfo is written as its own length-prefixed sub-message under field 2.
   /// </summary>
   private static void Write(vr_app_data_proto.HeroPosInfo obj, ProtoBuf.ProtoWriter writer) {
-    if ((object) obj.GetType() != (object) typeof(vr_app_data_proto.HeroPosInfo)) {
+    if (obj.GetType() != typeof(vr_app_data_proto.HeroPosInfo)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.HeroPosInfo), obj.GetType());
     }
     uint hero_id = obj.hero_id;
@@ -327,7 +327,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         enumerator.Dispose();
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static vr_app_data_proto.HeroPosInfo Read(vr_app_data_proto.HeroPosInfo obj, ProtoBuf.ProtoReader reader) {
@@ -381,7 +381,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   /// 0, so null and empty encode differently.
   /// </summary>
   private static void Write(vr_app_data_proto.HeroResource obj, ProtoBuf.ProtoWriter writer) {
-    if ((object) obj.GetType() != (object) typeof(vr_app_data_proto.HeroResource)) {
+    if (obj.GetType() != typeof(vr_app_data_proto.HeroResource)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.HeroResource), obj.GetType());
     }
     uint hero_id = obj.hero_id;
@@ -415,7 +415,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteBytes(hero_name_en, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static vr_app_data_proto.HeroResource Read(vr_app_data_proto.HeroResource obj, ProtoBuf.ProtoReader reader) {
@@ -521,7 +521,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 
   private static vr_app_data_proto.live_zan_cmd Read(vr_app_data_proto.live_zan_cmd value, ProtoBuf.ProtoReader reader) {
     // 0 is only the starting value. Any input other than 1096 goes to ThrowEnumException.
-    vr_app_data_proto.live_zan_cmd result = (vr_app_data_proto.live_zan_cmd) 0;
+    vr_app_data_proto.live_zan_cmd result = 0;
     int num = reader.ReadInt32();
     if (num != 1096) {
       reader.ThrowEnumException(typeof(vr_app_data_proto.live_zan_cmd), num);
@@ -621,7 +621,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   /// ThrowEnumException.
   /// </summary>
   private static vr_app_data_proto.live_zan_subcmd Read(vr_app_data_proto.live_zan_subcmd value, ProtoBuf.ProtoReader reader) {
-    vr_app_data_proto.live_zan_subcmd result = (vr_app_data_proto.live_zan_subcmd) 0;
+    vr_app_data_proto.live_zan_subcmd result = 0;
     int num = reader.ReadInt32();
     if (num != 1) {
       if (num != 2) {
@@ -720,7 +720,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   }
 
   private static vr_app_data_proto.lol_race_type Read(vr_app_data_proto.lol_race_type value, ProtoBuf.ProtoReader reader) {
-    vr_app_data_proto.lol_race_type result = (vr_app_data_proto.lol_race_type) 0;
+    vr_app_data_proto.lol_race_type result = 0;
     int num = reader.ReadInt32();
     if (num != 1) {
       if (num != 2) {
@@ -739,7 +739,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   /// a round trip, a position of 0 cannot be told apart from an unset one.
   /// </summary>
   private static void Write(vr_app_data_proto.PlayerInfo obj, ProtoBuf.ProtoWriter writer) {
-    if ((object) obj.GetType() != (object) typeof(vr_app_data_proto.PlayerInfo)) {
+    if (obj.GetType() != typeof(vr_app_data_proto.PlayerInfo)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.PlayerInfo), obj.GetType());
     }
     uint player_id = obj.player_id;
@@ -764,6 +764,6 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteBytes(name, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 }

@@ -11,8 +11,8 @@ public sealed partial class PBMessageSerializer : TypeModel {
     private static void Write(GetPlaybackListRsp a, ProtoWriter b) {
         // Only the exact type is accepted. A subclass would be written as its base, so its extra
         // fields would be lost, and this throws instead.
-        if ((object)((object)a).GetType() != (object)typeof(GetPlaybackListRsp)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetPlaybackListRsp), ((object)a).GetType());
+        if (a.GetType() != typeof(GetPlaybackListRsp)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetPlaybackListRsp), a.GetType());
         }
         // result is always written, even when it is 0, so a reader always finds field 1.
         global::System.UInt32 f = a.result;
@@ -25,7 +25,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                 // A repeated message field gets one length-delimited entry per element, each with
                 // its own header. It is not written as one packed block.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem((object)h, b);
+                ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(h, b);
                 PBMessageSerializer.Write(h, b);
                 ProtoBuf.ProtoWriter.EndSubItem(e, b);
             }
@@ -33,18 +33,18 @@ public sealed partial class PBMessageSerializer : TypeModel {
         // is_over and next_idx are left out when they are 0. The reader then keeps the default 0,
         // so leaving them out and writing 0 decode the same.
         global::System.UInt32 i = a.is_over;
-        if (i != (global::System.UInt32)0) {
+        if (i != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(i, b);
         }
         global::System.UInt32 j = a.next_idx;
-        if (j != (global::System.UInt32)0) {
+        if (j != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(j, b);
         }
         // Unknown fields go last. This is how fields this code has no case for survive a
         // read-then-write round trip.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     
@@ -58,11 +58,11 @@ public sealed partial class PBMessageSerializer : TypeModel {
         while ((c = b.ReadFieldHeader()) > 0) {
             switch (c) {
                 case 1: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetPlaybackListRsp h = new GetPlaybackListRsp();
                         // The new object is registered with the reader before its fields are read,
                         // so the reader's object tracking sees it as the current item.
-                        ProtoBuf.ProtoReader.NoteObject((object)h, b);
+                        ProtoBuf.ProtoReader.NoteObject(h, b);
                         a = h;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -70,9 +70,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 2: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetPlaybackListRsp i = new GetPlaybackListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)i, b);
+                        ProtoBuf.ProtoReader.NoteObject(i, b);
                         a = i;
                     }
                     global::System.Collections.Generic.List<RaceInfo> e = a.race_info_list;
@@ -97,9 +97,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 3: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetPlaybackListRsp l = new GetPlaybackListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)l, b);
+                        ProtoBuf.ProtoReader.NoteObject(l, b);
                         a = l;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -107,9 +107,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 4: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetPlaybackListRsp m = new GetPlaybackListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)m, b);
+                        ProtoBuf.ProtoReader.NoteObject(m, b);
                         a = m;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -119,21 +119,21 @@ public sealed partial class PBMessageSerializer : TypeModel {
                 // Field numbers with no case here are stored as extension data instead of being
                 // dropped, so they can be written back unchanged.
                 default: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetPlaybackListRsp n = new GetPlaybackListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)n, b);
+                        ProtoBuf.ProtoReader.NoteObject(n, b);
                         a = n;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
         // Reached when the input had no fields at all. The caller still gets an empty message,
         // with every number at 0.
-        if ((object)a == null) {
+        if (a == null) {
             GetPlaybackListRsp p = new GetPlaybackListRsp();
-            ProtoBuf.ProtoReader.NoteObject((object)p, b);
+            ProtoBuf.ProtoReader.NoteObject(p, b);
             a = p;
         }
         return a;
@@ -144,13 +144,13 @@ public sealed partial class PBMessageSerializer : TypeModel {
     /// GetRaceInfoReq has one field, inner_id. It is always written, even when it is 0.
     /// </summary>
     private static void Write(GetRaceInfoReq a, ProtoWriter b) {
-        if ((object)((object)a).GetType() != (object)typeof(GetRaceInfoReq)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetRaceInfoReq), ((object)a).GetType());
+        if (a.GetType() != typeof(GetRaceInfoReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetRaceInfoReq), a.GetType());
         }
         global::System.UInt32 c = a.inner_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteUInt32(c, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     
@@ -162,9 +162,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
         while ((c = b.ReadFieldHeader()) > 0) {
             switch (c) {
                 case 1: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceInfoReq e = new GetRaceInfoReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)e, b);
+                        ProtoBuf.ProtoReader.NoteObject(e, b);
                         a = e;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -172,19 +172,19 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 default: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceInfoReq f = new GetRaceInfoReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)f, b);
+                        ProtoBuf.ProtoReader.NoteObject(f, b);
                         a = f;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
-        if ((object)a == null) {
+        if (a == null) {
             GetRaceInfoReq h = new GetRaceInfoReq();
-            ProtoBuf.ProtoReader.NoteObject((object)h, b);
+            ProtoBuf.ProtoReader.NoteObject(h, b);
             a = h;
         }
         return a;
@@ -196,8 +196,8 @@ public sealed partial class PBMessageSerializer : TypeModel {
     /// length-delimited sub-message.
     /// </summary>
     private static void Write(GetRaceInfoRsp a, ProtoWriter b) {
-        if ((object)((object)a).GetType() != (object)typeof(GetRaceInfoRsp)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetRaceInfoRsp), ((object)a).GetType());
+        if (a.GetType() != typeof(GetRaceInfoRsp)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetRaceInfoRsp), a.GetType());
         }
         global::System.UInt32 d = a.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -205,11 +205,11 @@ public sealed partial class PBMessageSerializer : TypeModel {
         RaceInfo e = a.race_info;
         if (e != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken c = ProtoBuf.ProtoWriter.StartSubItem((object)e, b);
+            ProtoBuf.SubItemToken c = ProtoBuf.ProtoWriter.StartSubItem(e, b);
             PBMessageSerializer.Write(e, b);
             ProtoBuf.ProtoWriter.EndSubItem(c, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     
@@ -222,9 +222,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
         while ((c = b.ReadFieldHeader()) > 0) {
             switch (c) {
                 case 1: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceInfoRsp g = new GetRaceInfoRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)g, b);
+                        ProtoBuf.ProtoReader.NoteObject(g, b);
                         a = g;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -232,9 +232,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 2: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceInfoRsp h = new GetRaceInfoRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)h, b);
+                        ProtoBuf.ProtoReader.NoteObject(h, b);
                         a = h;
                     }
                     RaceInfo i = a.race_info;
@@ -246,25 +246,25 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     RaceInfo f = j;
                     // The result is assigned only when it is not null, so an existing race_info is
                     // never cleared here.
-                    if ((object)f != null) {
+                    if (f != null) {
                         a.race_info = f;
                     }
                     break;
                 }
                 default: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceInfoRsp k = new GetRaceInfoRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)k, b);
+                        ProtoBuf.ProtoReader.NoteObject(k, b);
                         a = k;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
-        if ((object)a == null) {
+        if (a == null) {
             GetRaceInfoRsp m = new GetRaceInfoRsp();
-            ProtoBuf.ProtoReader.NoteObject((object)m, b);
+            ProtoBuf.ProtoReader.NoteObject(m, b);
             a = m;
         }
         return a;
@@ -277,8 +277,8 @@ public sealed partial class PBMessageSerializer : TypeModel {
     /// lists: replays, live races and planned races.
     /// </summary>
     private static void Write(GetRaceListReq a, ProtoWriter b) {
-        if ((object)((object)a).GetType() != (object)typeof(GetRaceListReq)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetRaceListReq), ((object)a).GetType());
+        if (a.GetType() != typeof(GetRaceListReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetRaceListReq), a.GetType());
         }
         global::System.UInt32 e = a.game_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -299,36 +299,36 @@ public sealed partial class PBMessageSerializer : TypeModel {
         // Leaving an index or count out when it is 0 means a reader sees 0 either way. A start
         // index of 0 and an absent one cannot be told apart.
         global::System.UInt32 i = a.replay_start_idx;
-        if (i != (global::System.UInt32)0) {
+        if (i != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(i, b);
         }
         global::System.UInt32 j = a.replay_get_num;
-        if (j != (global::System.UInt32)0) {
+        if (j != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(j, b);
         }
         global::System.UInt32 k = a.live_start_idx;
-        if (k != (global::System.UInt32)0) {
+        if (k != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(k, b);
         }
         global::System.UInt32 l = a.live_get_num;
-        if (l != (global::System.UInt32)0) {
+        if (l != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(l, b);
         }
         global::System.UInt32 m = a.plan_start_idx;
-        if (m != (global::System.UInt32)0) {
+        if (m != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(m, b);
         }
         global::System.UInt32 n = a.plan_get_num;
-        if (n != (global::System.UInt32)0) {
+        if (n != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(n, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     
@@ -340,9 +340,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
         while ((c = b.ReadFieldHeader()) > 0) {
             switch (c) {
                 case 1: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListReq g = new GetRaceListReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)g, b);
+                        ProtoBuf.ProtoReader.NoteObject(g, b);
                         a = g;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -350,9 +350,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 2: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListReq h = new GetRaceListReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)h, b);
+                        ProtoBuf.ProtoReader.NoteObject(h, b);
                         a = h;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -360,9 +360,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 3: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListReq i = new GetRaceListReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)i, b);
+                        ProtoBuf.ProtoReader.NoteObject(i, b);
                         a = i;
                     }
                     global::System.Collections.Generic.List<global::System.UInt32> e = a.need_ret_lists;
@@ -390,9 +390,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 4: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListReq k = new GetRaceListReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)k, b);
+                        ProtoBuf.ProtoReader.NoteObject(k, b);
                         a = k;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -400,9 +400,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 5: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListReq l = new GetRaceListReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)l, b);
+                        ProtoBuf.ProtoReader.NoteObject(l, b);
                         a = l;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -410,9 +410,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 6: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListReq m = new GetRaceListReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)m, b);
+                        ProtoBuf.ProtoReader.NoteObject(m, b);
                         a = m;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -420,9 +420,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 7: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListReq n = new GetRaceListReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)n, b);
+                        ProtoBuf.ProtoReader.NoteObject(n, b);
                         a = n;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -430,9 +430,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 8: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListReq o = new GetRaceListReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)o, b);
+                        ProtoBuf.ProtoReader.NoteObject(o, b);
                         a = o;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -440,9 +440,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 9: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListReq p = new GetRaceListReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)p, b);
+                        ProtoBuf.ProtoReader.NoteObject(p, b);
                         a = p;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -450,19 +450,19 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 default: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListReq q = new GetRaceListReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)q, b);
+                        ProtoBuf.ProtoReader.NoteObject(q, b);
                         a = q;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
-        if ((object)a == null) {
+        if (a == null) {
             GetRaceListReq s = new GetRaceListReq();
-            ProtoBuf.ProtoReader.NoteObject((object)s, b);
+            ProtoBuf.ProtoReader.NoteObject(s, b);
             a = s;
         }
         return a;
@@ -475,8 +475,8 @@ public sealed partial class PBMessageSerializer : TypeModel {
     /// written. Each flag and index is written only when it is not 0.
     /// </summary>
     private static void Write(GetRaceListRsp a, ProtoWriter b) {
-        if ((object)((object)a).GetType() != (object)typeof(GetRaceListRsp)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetRaceListRsp), ((object)a).GetType());
+        if (a.GetType() != typeof(GetRaceListRsp)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetRaceListRsp), a.GetType());
         }
         global::System.UInt32 f = a.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -490,7 +490,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
             c = g;
             foreach (RaceInfo h in c) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                e = ProtoBuf.ProtoWriter.StartSubItem((object)h, b);
+                e = ProtoBuf.ProtoWriter.StartSubItem(h, b);
                 PBMessageSerializer.Write(h, b);
                 ProtoBuf.ProtoWriter.EndSubItem(e, b);
             }
@@ -498,12 +498,12 @@ public sealed partial class PBMessageSerializer : TypeModel {
         // An is_over or next_idx of 0 is never put on the wire. A reader therefore gets 0 both
         // when the value was 0 and when it was left out.
         global::System.UInt32 i = a.replay_is_over;
-        if (i != (global::System.UInt32)0) {
+        if (i != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(i, b);
         }
         global::System.UInt32 j = a.replay_next_idx;
-        if (j != (global::System.UInt32)0) {
+        if (j != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(j, b);
         }
@@ -512,18 +512,18 @@ public sealed partial class PBMessageSerializer : TypeModel {
             c = k;
             foreach (RaceInfo l in c) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-                e = ProtoBuf.ProtoWriter.StartSubItem((object)l, b);
+                e = ProtoBuf.ProtoWriter.StartSubItem(l, b);
                 PBMessageSerializer.Write(l, b);
                 ProtoBuf.ProtoWriter.EndSubItem(e, b);
             }
         }
         global::System.UInt32 m = a.live_is_over;
-        if (m != (global::System.UInt32)0) {
+        if (m != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(m, b);
         }
         global::System.UInt32 n = a.live_next_idx;
-        if (n != (global::System.UInt32)0) {
+        if (n != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(n, b);
         }
@@ -532,22 +532,22 @@ public sealed partial class PBMessageSerializer : TypeModel {
             c = o;
             foreach (RaceInfo p in c) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, b);
-                e = ProtoBuf.ProtoWriter.StartSubItem((object)p, b);
+                e = ProtoBuf.ProtoWriter.StartSubItem(p, b);
                 PBMessageSerializer.Write(p, b);
                 ProtoBuf.ProtoWriter.EndSubItem(e, b);
             }
         }
         global::System.UInt32 q = a.plan_is_over;
-        if (q != (global::System.UInt32)0) {
+        if (q != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(q, b);
         }
         global::System.UInt32 r = a.plan_next_idx;
-        if (r != (global::System.UInt32)0) {
+        if (r != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteUInt32(r, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     
@@ -560,9 +560,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
         while ((c = b.ReadFieldHeader()) > 0) {
             switch (c) {
                 case 1: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListRsp h = new GetRaceListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)h, b);
+                        ProtoBuf.ProtoReader.NoteObject(h, b);
                         a = h;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -570,9 +570,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 2: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListRsp i = new GetRaceListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)i, b);
+                        ProtoBuf.ProtoReader.NoteObject(i, b);
                         a = i;
                     }
                     global::System.Collections.Generic.List<RaceInfo> e = a.replay_race_list;
@@ -591,9 +591,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 3: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListRsp l = new GetRaceListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)l, b);
+                        ProtoBuf.ProtoReader.NoteObject(l, b);
                         a = l;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -601,9 +601,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 4: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListRsp m = new GetRaceListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)m, b);
+                        ProtoBuf.ProtoReader.NoteObject(m, b);
                         a = m;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -611,9 +611,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 5: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListRsp n = new GetRaceListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)n, b);
+                        ProtoBuf.ProtoReader.NoteObject(n, b);
                         a = n;
                     }
                     global::System.Collections.Generic.List<RaceInfo> e = a.live_race_list;
@@ -632,9 +632,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 6: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListRsp q = new GetRaceListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)q, b);
+                        ProtoBuf.ProtoReader.NoteObject(q, b);
                         a = q;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -642,9 +642,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 7: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListRsp r = new GetRaceListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)r, b);
+                        ProtoBuf.ProtoReader.NoteObject(r, b);
                         a = r;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -652,9 +652,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 8: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListRsp s = new GetRaceListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)s, b);
+                        ProtoBuf.ProtoReader.NoteObject(s, b);
                         a = s;
                     }
                     global::System.Collections.Generic.List<RaceInfo> e = a.race_plan_list;
@@ -673,9 +673,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 9: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListRsp u = new GetRaceListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)u, b);
+                        ProtoBuf.ProtoReader.NoteObject(u, b);
                         a = u;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -683,9 +683,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 10: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListRsp v = new GetRaceListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)v, b);
+                        ProtoBuf.ProtoReader.NoteObject(v, b);
                         a = v;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -693,19 +693,19 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 default: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRaceListRsp w = new GetRaceListRsp();
-                        ProtoBuf.ProtoReader.NoteObject((object)w, b);
+                        ProtoBuf.ProtoReader.NoteObject(w, b);
                         a = w;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
-        if ((object)a == null) {
+        if (a == null) {
             GetRaceListRsp x = new GetRaceListRsp();
-            ProtoBuf.ProtoReader.NoteObject((object)x, b);
+            ProtoBuf.ProtoReader.NoteObject(x, b);
             a = x;
         }
         return a;
@@ -717,8 +717,8 @@ public sealed partial class PBMessageSerializer : TypeModel {
     /// included.
     /// </summary>
     private static void Write(GetRacePlanReq a, ProtoWriter b) {
-        if ((object)((object)a).GetType() != (object)typeof(GetRacePlanReq)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetRacePlanReq), ((object)a).GetType());
+        if (a.GetType() != typeof(GetRacePlanReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetRacePlanReq), a.GetType());
         }
         global::System.UInt32 c = a.start_idx;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -732,7 +732,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         global::System.UInt32 f = a.race_type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteUInt32(f, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     
@@ -745,9 +745,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
         while ((c = b.ReadFieldHeader()) > 0) {
             switch (c) {
                 case 1: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRacePlanReq e = new GetRacePlanReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)e, b);
+                        ProtoBuf.ProtoReader.NoteObject(e, b);
                         a = e;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -755,9 +755,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 2: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRacePlanReq f = new GetRacePlanReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)f, b);
+                        ProtoBuf.ProtoReader.NoteObject(f, b);
                         a = f;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -765,9 +765,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 3: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRacePlanReq g = new GetRacePlanReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)g, b);
+                        ProtoBuf.ProtoReader.NoteObject(g, b);
                         a = g;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -775,9 +775,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 case 4: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRacePlanReq h = new GetRacePlanReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)h, b);
+                        ProtoBuf.ProtoReader.NoteObject(h, b);
                         a = h;
                     }
                     global::System.UInt32 d = b.ReadUInt32();
@@ -785,19 +785,19 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     break;
                 }
                 default: {
-                    if ((object)a == null) {
+                    if (a == null) {
                         GetRacePlanReq i = new GetRacePlanReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)i, b);
+                        ProtoBuf.ProtoReader.NoteObject(i, b);
                         a = i;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
-        if ((object)a == null) {
+        if (a == null) {
             GetRacePlanReq k = new GetRacePlanReq();
-            ProtoBuf.ProtoReader.NoteObject((object)k, b);
+            ProtoBuf.ProtoReader.NoteObject(k, b);
             a = k;
         }
         return a;

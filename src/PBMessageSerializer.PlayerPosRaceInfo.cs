@@ -23,16 +23,16 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     // The instance is created lazily in every branch. NoteObject must register it
                     // with the reader before any field is stored, so that reference tracking sees
                     // the same object that is returned.
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.PlayerInfo created = new global::vr_app_data_proto.PlayerInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
                 case 1:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.PlayerInfo created = new global::vr_app_data_proto.PlayerInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -41,7 +41,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.player_id = reader.ReadUInt32();
                     break;
                 case 2:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.PlayerInfo created = new global::vr_app_data_proto.PlayerInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -50,7 +50,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.hero_id = reader.ReadUInt32();
                     break;
                 case 3:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.PlayerInfo created = new global::vr_app_data_proto.PlayerInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -59,7 +59,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.position = reader.ReadUInt32();
                     break;
                 case 4:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.PlayerInfo created = new global::vr_app_data_proto.PlayerInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -78,7 +78,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         }
         // An empty message, or one with no fields, still yields a registered, all-default
         // PlayerInfo instead of null.
-        if ((object)value == null)
+        if (value == null)
         {
             global::vr_app_data_proto.PlayerInfo result = new global::vr_app_data_proto.PlayerInfo();
             ProtoBuf.ProtoReader.NoteObject(result, reader);
@@ -96,7 +96,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact PosInfo type is accepted. A derived instance throws instead of being
         // written with its extra members dropped.
-        if ((object)value.GetType() != (object)typeof(global::vr_app_data_proto.PosInfo))
+        if (value.GetType() != typeof(global::vr_app_data_proto.PosInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_data_proto.PosInfo), value.GetType());
         }
@@ -120,7 +120,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         }
         // This re-emits the unknown fields captured by Read's default branch, after the known
         // fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -135,16 +135,16 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 default:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.PosInfo created = new global::vr_app_data_proto.PosInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
                 case 1:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.PosInfo created = new global::vr_app_data_proto.PosInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -153,7 +153,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.coord_x = reader.ReadUInt32();
                     break;
                 case 2:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.PosInfo created = new global::vr_app_data_proto.PosInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -162,7 +162,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.coord_y = reader.ReadUInt32();
                     break;
                 case 3:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.PosInfo created = new global::vr_app_data_proto.PosInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -172,7 +172,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if ((object)value == null)
+        if (value == null)
         {
             global::vr_app_data_proto.PosInfo result = new global::vr_app_data_proto.PosInfo();
             ProtoBuf.ProtoReader.NoteObject(result, reader);
@@ -194,7 +194,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             default:
                 // Any numeric value outside the seven named members is rejected here rather than
                 // written as a raw integer.
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 break;
             case global::vr_app_data_proto.race_status_code.RACE_INIT:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -268,7 +268,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::vr_app_data_proto.RaceInfo value, ProtoBuf.ProtoWriter writer)
     {
         // The exact type is required here, as in the PosInfo writer, and a subtype throws.
-        if ((object)value.GetType() != (object)typeof(global::vr_app_data_proto.RaceInfo))
+        if (value.GetType() != typeof(global::vr_app_data_proto.RaceInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_data_proto.RaceInfo), value.GetType());
         }
@@ -436,7 +436,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields kept by Read are appended after field 26, so they follow the known fields
         // in the output.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -453,16 +453,16 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 default:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
                 case 1:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -475,7 +475,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 2:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -488,7 +488,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 3:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -501,7 +501,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 4:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -514,7 +514,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 5:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -523,7 +523,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.room_id = reader.ReadUInt32();
                     break;
                 case 6:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -536,7 +536,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 7:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -549,7 +549,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 8:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -562,7 +562,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 9:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -571,7 +571,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.inner_id = reader.ReadUInt32();
                     break;
                 case 10:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -580,7 +580,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.start_time = reader.ReadUInt32();
                     break;
                 case 11:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -589,7 +589,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.battle_id = reader.ReadUInt32();
                     break;
                 case 12:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -598,7 +598,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.world_id = reader.ReadUInt32();
                     break;
                 case 13:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -607,7 +607,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.room_id_3d = reader.ReadUInt32();
                     break;
                 case 14:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -616,7 +616,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.room_id_2d = reader.ReadUInt32();
                     break;
                 case 15:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -629,7 +629,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 16:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -638,7 +638,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.race_week = reader.ReadUInt32();
                     break;
                 case 17:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -647,7 +647,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.race_type = reader.ReadUInt32();
                     break;
                 case 18:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -660,7 +660,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 19:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -673,7 +673,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 20:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -682,7 +682,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.end_time = reader.ReadUInt32();
                     break;
                 case 21:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -691,7 +691,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.team1_score = reader.ReadUInt32();
                     break;
                 case 22:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -700,7 +700,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.team2_score = reader.ReadUInt32();
                     break;
                 case 23:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -709,7 +709,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.game_id = reader.ReadUInt32();
                     break;
                 case 24:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -720,7 +720,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.first_frame_game_timestamp = reader.ReadInt32();
                     break;
                 case 25:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -731,7 +731,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     value.race_status = reader.ReadUInt32();
                     break;
                 case 26:
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         global::vr_app_data_proto.RaceInfo created = new global::vr_app_data_proto.RaceInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -741,7 +741,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if ((object)value == null)
+        if (value == null)
         {
             global::vr_app_data_proto.RaceInfo result = new global::vr_app_data_proto.RaceInfo();
             ProtoBuf.ProtoReader.NoteObject(result, reader);
@@ -760,7 +760,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 break;
             case global::vr_app_data_proto.ret_list_type.LIVE_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
@@ -813,7 +813,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         }
         else
         {
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
         }
     }
 

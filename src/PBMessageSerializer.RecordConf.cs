@@ -193,7 +193,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 	private static void Write(global::syrecordconf_protos.GetUpgradeInfoRsp value, global::ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact type is written. A subclass throws instead of being written as its base.
-		if ((object)value.GetType() != typeof(global::syrecordconf_protos.GetUpgradeInfoRsp))
+		if (value.GetType() != typeof(global::syrecordconf_protos.GetUpgradeInfoRsp))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::syrecordconf_protos.GetUpgradeInfoRsp), value.GetType());
 		}
@@ -357,7 +357,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 	/// </summary>
 	private static void Write(global::syrecordconf_protos.GetWhiteListInfoReq value, global::ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)value.GetType() != typeof(global::syrecordconf_protos.GetWhiteListInfoReq))
+		if (value.GetType() != typeof(global::syrecordconf_protos.GetWhiteListInfoReq))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::syrecordconf_protos.GetWhiteListInfoReq), value.GetType());
 		}
@@ -645,7 +645,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
 	private static void Write(global::syrecordconf_protos.GetWhiteListInfoRsp value, global::ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)value.GetType() != typeof(global::syrecordconf_protos.GetWhiteListInfoRsp))
+		if (value.GetType() != typeof(global::syrecordconf_protos.GetWhiteListInfoRsp))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::syrecordconf_protos.GetWhiteListInfoRsp), value.GetType());
 		}
@@ -804,8 +804,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		default:
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			break;
-		// Wire values are the positions 1 to 6, not the hex numbers in the member names:
-		// SUBCMD_0X458_REQ is sent as the varint 1 and SUBCMD_0X553_RSP_FRONT as 6. This table and
+		// Wire values are the members' numbers 1 to 6: SUBCMD_GET_WHITELIST_INFO is sent as the
+		// varint 1 and SUBCMD_GET_PATCH_UPGRADE_WITH_STATUS as 6. This table and
 		// the one in Read must change together, or a value written by one side will not map back
 		// on the other.
 		case global::syrecordconf_protos.syrecordconf_subcmd_types.SUBCMD_GET_WHITELIST_INFO:
@@ -867,7 +867,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 	/// </summary>
 	private static void Write(global::vr_app_data_proto.BanPickBroad value, global::ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)value.GetType() != typeof(global::vr_app_data_proto.BanPickBroad))
+		if (value.GetType() != typeof(global::vr_app_data_proto.BanPickBroad))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_data_proto.BanPickBroad), value.GetType());
 		}

@@ -13,7 +13,7 @@
                         // Every case repeats this lazy creation because the first field seen can
                         // be any of them. NoteObject registers the new instance with the reader
                         // before its members are filled in.
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserBattleSupportReq ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -29,47 +29,47 @@
                         continue;
                     }
                     case 2: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserBattleSupportReq ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
                         // Varint fields take the last value when a field number repeats, which
                         // matches protobuf merge rules for scalars.
-                        uint tmp7 = (uint)source.ReadUInt32();
+                        uint tmp7 = source.ReadUInt32();
                         value.appid = tmp7;
                         continue;
                     }
                     case 3: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserBattleSupportReq ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp9 = (uint)source.ReadUInt32();
+                        uint tmp9 = source.ReadUInt32();
                         value.battle_id = tmp9;
                         continue;
                     }
                     case 4: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserBattleSupportReq ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp11 = (uint)source.ReadUInt32();
+                        uint tmp11 = source.ReadUInt32();
                         value.world_id = tmp11;
                         continue;
                     }
                     case 5: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserBattleSupportReq ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp13 = (uint)source.ReadUInt32();
+                        uint tmp13 = source.ReadUInt32();
                         value.inner_id = tmp13;
                         continue;
                     }
                     // Unknown field numbers are stored on the object, so a newer sender's fields
                     // survive a read and write round trip through this older schema.
                     default: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserBattleSupportReq ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -80,7 +80,7 @@
             }
             // An empty message body carries no fields at all. This final check makes the method
             // return a fresh default instance rather than null in that case.
-            if((object)value == null) {
+            if(value == null) {
                 value = new vr_app_sns_proto.GetUserBattleSupportReq ();
                 global::ProtoBuf.ProtoReader.NoteObject(value, source);
             }
@@ -93,10 +93,10 @@
         private static void  Write(vr_app_sns_proto.GetUserBattleSupportRsp value, global::ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted. A subclass would have members this writer knows
             // nothing about, so it is rejected rather than written partly.
-            if((object)value.GetType() != typeof(vr_app_sns_proto.GetUserBattleSupportRsp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetUserBattleSupportRsp), value.GetType());
+            if(value.GetType() != typeof(vr_app_sns_proto.GetUserBattleSupportRsp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetUserBattleSupportRsp), value.GetType());
             // result is written even when it is zero, unlike the optional fields in other messages
             // here. A reader always sees field 1.
-            uint tmp1 = (uint)value.result;
+            uint tmp1 = value.result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
             System.Collections.Generic.List<vr_app_sns_proto.UserBattleSupportInfo> tmp3 = value.info_list;
@@ -136,16 +136,16 @@
             while((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserBattleSupportRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp5 = (uint)source.ReadUInt32();
+                        uint tmp5 = source.ReadUInt32();
                         value.result = tmp5;
                         continue;
                     }
                     case 2: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserBattleSupportRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -169,7 +169,7 @@
                         continue;
                     }
                     case 3: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserBattleSupportRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -181,7 +181,7 @@
                         continue;
                     }
                     default: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserBattleSupportRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -190,7 +190,7 @@
                     }
                 }
             }
-            if((object)value == null) {
+            if(value == null) {
                 value = new vr_app_sns_proto.GetUserBattleSupportRsp ();
                 global::ProtoBuf.ProtoReader.NoteObject(value, source);
             }
@@ -200,7 +200,7 @@
         /// Writes a GetUserPointInfoReq: just uuid, if present, then extension data.
         /// </summary>
         private static void  Write(vr_app_sns_proto.GetUserPointInfoReq value, global::ProtoBuf.ProtoWriter dest) {
-            if((object)value.GetType() != typeof(vr_app_sns_proto.GetUserPointInfoReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetUserPointInfoReq), value.GetType());
+            if(value.GetType() != typeof(vr_app_sns_proto.GetUserPointInfoReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetUserPointInfoReq), value.GetType());
             byte[] tmp1 = value.uuid;
             if(tmp1 != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -217,7 +217,7 @@
             while((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserPointInfoReq ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -228,7 +228,7 @@
                         continue;
                     }
                     default: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserPointInfoReq ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -237,7 +237,7 @@
                     }
                 }
             }
-            if((object)value == null) {
+            if(value == null) {
                 value = new vr_app_sns_proto.GetUserPointInfoReq ();
                 global::ProtoBuf.ProtoReader.NoteObject(value, source);
             }
@@ -248,8 +248,8 @@
         /// view_svr_cfg_time are sent only when they are non-zero.
         /// </summary>
         private static void  Write(vr_app_sns_proto.GetUserPointInfoRsp value, global::ProtoBuf.ProtoWriter dest) {
-            if((object)value.GetType() != typeof(vr_app_sns_proto.GetUserPointInfoRsp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetUserPointInfoRsp), value.GetType());
-            uint tmp1 = (uint)value.result;
+            if(value.GetType() != typeof(vr_app_sns_proto.GetUserPointInfoRsp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetUserPointInfoRsp), value.GetType());
+            uint tmp1 = value.result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
             // info_list here is a single nested UserPointInfo, not a collection, despite its name.
@@ -261,24 +261,24 @@
                 Write(tmp3, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tmp4, dest);
             }
-            uint tmp6 = (uint)value.first_login_award_status;
+            uint tmp6 = value.first_login_award_status;
             // Zero is the default and is left off the wire. A reader that sees no field 3 keeps
             // its own default, so zero and absent cannot be told apart.
             if(tmp6 != default(uint)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp6, dest);
             }
-            uint tmp8 = (uint)value.today_login_award_status;
+            uint tmp8 = value.today_login_award_status;
             if(tmp8 != default(uint)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp8, dest);
             }
-            uint tmp10 = (uint)value.view_award_status;
+            uint tmp10 = value.view_award_status;
             if(tmp10 != default(uint)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp10, dest);
             }
-            uint tmp12 = (uint)value.view_svr_cfg_time;
+            uint tmp12 = value.view_svr_cfg_time;
             if(tmp12 != default(uint)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp12, dest);
@@ -294,16 +294,16 @@
             while((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserPointInfoRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp5 = (uint)source.ReadUInt32();
+                        uint tmp5 = source.ReadUInt32();
                         value.result = tmp5;
                         continue;
                     }
                     case 2: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserPointInfoRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -322,43 +322,43 @@
                         continue;
                     }
                     case 3: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserPointInfoRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp12 = (uint)source.ReadUInt32();
+                        uint tmp12 = source.ReadUInt32();
                         value.first_login_award_status = tmp12;
                         continue;
                     }
                     case 4: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserPointInfoRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp14 = (uint)source.ReadUInt32();
+                        uint tmp14 = source.ReadUInt32();
                         value.today_login_award_status = tmp14;
                         continue;
                     }
                     case 5: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserPointInfoRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp16 = (uint)source.ReadUInt32();
+                        uint tmp16 = source.ReadUInt32();
                         value.view_award_status = tmp16;
                         continue;
                     }
                     case 6: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserPointInfoRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp18 = (uint)source.ReadUInt32();
+                        uint tmp18 = source.ReadUInt32();
                         value.view_svr_cfg_time = tmp18;
                         continue;
                     }
                     default: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetUserPointInfoRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -367,7 +367,7 @@
                     }
                 }
             }
-            if((object)value == null) {
+            if(value == null) {
                 value = new vr_app_sns_proto.GetUserPointInfoRsp ();
                 global::ProtoBuf.ProtoReader.NoteObject(value, source);
             }
@@ -378,11 +378,11 @@
         /// are zero, so a reader always gets fields 1 and 2.
         /// </summary>
         private static void  Write(vr_app_sns_proto.GetVrVideoInfoReq value, global::ProtoBuf.ProtoWriter dest) {
-            if((object)value.GetType() != typeof(vr_app_sns_proto.GetVrVideoInfoReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetVrVideoInfoReq), value.GetType());
-            uint tmp1 = (uint)value.inner_id;
+            if(value.GetType() != typeof(vr_app_sns_proto.GetVrVideoInfoReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetVrVideoInfoReq), value.GetType());
+            uint tmp1 = value.inner_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
-            uint tmp3 = (uint)value.game_id;
+            uint tmp3 = value.game_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp3, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -396,25 +396,25 @@
             while((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetVrVideoInfoReq ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp5 = (uint)source.ReadUInt32();
+                        uint tmp5 = source.ReadUInt32();
                         value.inner_id = tmp5;
                         continue;
                     }
                     case 2: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetVrVideoInfoReq ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp7 = (uint)source.ReadUInt32();
+                        uint tmp7 = source.ReadUInt32();
                         value.game_id = tmp7;
                         continue;
                     }
                     default: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetVrVideoInfoReq ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -423,7 +423,7 @@
                     }
                 }
             }
-            if((object)value == null) {
+            if(value == null) {
                 value = new vr_app_sns_proto.GetVrVideoInfoReq ();
                 global::ProtoBuf.ProtoReader.NoteObject(value, source);
             }
@@ -434,8 +434,8 @@
         /// only when it is not null.
         /// </summary>
         private static void  Write(vr_app_sns_proto.GetVrVideoInfoRsp value, global::ProtoBuf.ProtoWriter dest) {
-            if((object)value.GetType() != typeof(vr_app_sns_proto.GetVrVideoInfoRsp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetVrVideoInfoRsp), value.GetType());
-            uint tmp1 = (uint)value.result;
+            if(value.GetType() != typeof(vr_app_sns_proto.GetVrVideoInfoRsp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GetVrVideoInfoRsp), value.GetType());
+            uint tmp1 = value.result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
             vr_app_sns_proto.VrVideoInfo tmp3 = value.info;
@@ -452,16 +452,16 @@
             while((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetVrVideoInfoRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp5 = (uint)source.ReadUInt32();
+                        uint tmp5 = source.ReadUInt32();
                         value.result = tmp5;
                         continue;
                     }
                     case 2: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetVrVideoInfoRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -478,7 +478,7 @@
                         continue;
                     }
                     default: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GetVrVideoInfoRsp ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -487,7 +487,7 @@
                     }
                 }
             }
-            if((object)value == null) {
+            if(value == null) {
                 value = new vr_app_sns_proto.GetVrVideoInfoRsp ();
                 global::ProtoBuf.ProtoReader.NoteObject(value, source);
             }
@@ -499,8 +499,8 @@
         /// be nothing.
         /// </summary>
         private static void  Write(vr_app_sns_proto.GiftCfgInfo value, global::ProtoBuf.ProtoWriter dest) {
-            if((object)value.GetType() != typeof(vr_app_sns_proto.GiftCfgInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GiftCfgInfo), value.GetType());
-            uint tmp1 = (uint)value.id;
+            if(value.GetType() != typeof(vr_app_sns_proto.GiftCfgInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.GiftCfgInfo), value.GetType());
+            uint tmp1 = value.id;
             if(tmp1 != default(uint)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
@@ -512,17 +512,17 @@
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteBytes(tmp3, dest);
             }
-            uint tmp5 = (uint)value.price;
+            uint tmp5 = value.price;
             if(tmp5 != default(uint)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp5, dest);
             }
-            uint tmp7 = (uint)value.target_type;
+            uint tmp7 = value.target_type;
             if(tmp7 != default(uint)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp7, dest);
             }
-            uint tmp9 = (uint)value.sponsor_type;
+            uint tmp9 = value.sponsor_type;
             if(tmp9 != default(uint)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp9, dest);
@@ -542,17 +542,17 @@
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteBytes(tmp15, dest);
             }
-            uint tmp17 = (uint)value.display_type;
+            uint tmp17 = value.display_type;
             if(tmp17 != default(uint)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp17, dest);
             }
-            uint tmp19 = (uint)value.total_price;
+            uint tmp19 = value.total_price;
             if(tmp19 != default(uint)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp19, dest);
             }
-            uint tmp21 = (uint)value.time_out;
+            uint tmp21 = value.time_out;
             if(tmp21 != default(uint)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp21, dest);
@@ -568,16 +568,16 @@
             while((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp5 = (uint)source.ReadUInt32();
+                        uint tmp5 = source.ReadUInt32();
                         value.id = tmp5;
                         continue;
                     }
                     case 2: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -588,34 +588,34 @@
                         continue;
                     }
                     case 3: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp9 = (uint)source.ReadUInt32();
+                        uint tmp9 = source.ReadUInt32();
                         value.price = tmp9;
                         continue;
                     }
                     case 4: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp11 = (uint)source.ReadUInt32();
+                        uint tmp11 = source.ReadUInt32();
                         value.target_type = tmp11;
                         continue;
                     }
                     case 5: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp13 = (uint)source.ReadUInt32();
+                        uint tmp13 = source.ReadUInt32();
                         value.sponsor_type = tmp13;
                         continue;
                     }
                     case 6: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -626,7 +626,7 @@
                         continue;
                     }
                     case 7: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -637,7 +637,7 @@
                         continue;
                     }
                     case 8: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -648,34 +648,34 @@
                         continue;
                     }
                     case 9: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp21 = (uint)source.ReadUInt32();
+                        uint tmp21 = source.ReadUInt32();
                         value.display_type = tmp21;
                         continue;
                     }
                     case 10: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp23 = (uint)source.ReadUInt32();
+                        uint tmp23 = source.ReadUInt32();
                         value.total_price = tmp23;
                         continue;
                     }
                     case 11: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        uint tmp25 = (uint)source.ReadUInt32();
+                        uint tmp25 = source.ReadUInt32();
                         value.time_out = tmp25;
                         continue;
                     }
                     default: {
-                        if((object)value == null) {
+                        if(value == null) {
                             value = new vr_app_sns_proto.GiftCfgInfo ();
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
@@ -684,7 +684,7 @@
                     }
                 }
             }
-            if((object)value == null) {
+            if(value == null) {
                 value = new vr_app_sns_proto.GiftCfgInfo ();
                 global::ProtoBuf.ProtoReader.NoteObject(value, source);
             }
@@ -698,17 +698,17 @@
             // The header is written before the value is checked. An undefined enum value throws
             // after field 1's header is already in the output, leaving the output incomplete.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            switch (((vr_app_sns_proto.give_gift_act_status_code)(value))) {
+            switch (value) {
                 case vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_running: {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
                 case vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_end: {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
                 case vr_app_sns_proto.give_gift_act_status_code.give_gift_act_status_code_timeout: {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
                 // Values outside the three known members are not written. They raise an enum
@@ -756,13 +756,13 @@
         /// </summary>
         private static void  Write(vr_app_sns_proto.give_gift_user_type_code value, ProtoBuf.ProtoWriter dest) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            switch (((vr_app_sns_proto.give_gift_user_type_code)(value))) {
+            switch (value) {
                 case vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_partner: {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
                 case vr_app_sns_proto.give_gift_user_type_code.give_gift_user_type_code_sponsor: {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
                 default: {

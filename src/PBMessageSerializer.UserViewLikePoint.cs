@@ -98,8 +98,8 @@
             // The exact type check rejects subclasses: this model has no subtype mapping for
             // SetUserViewActRsp, so a derived instance would lose its extra fields without any
             // error if it were written as the base type.
-            if (((object)value).GetType() != typeof(vr_app_sns_proto.SetUserViewActRsp)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.SetUserViewActRsp), ((object)value).GetType());
+            if (value.GetType() != typeof(vr_app_sns_proto.SetUserViewActRsp)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.SetUserViewActRsp), value.GetType());
             }
             // Field 1 (result) is always written, even when it is zero, so a reader can tell that
             // a result was sent. The optional fields below are skipped when zero and decode back
@@ -252,8 +252,8 @@
         }
 
         private static void Write(vr_app_sns_proto.TeamPoint value, ProtoBuf.ProtoWriter dest) {
-            if (((object)value).GetType() != typeof(vr_app_sns_proto.TeamPoint)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.TeamPoint), ((object)value).GetType());
+            if (value.GetType() != typeof(vr_app_sns_proto.TeamPoint)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.TeamPoint), value.GetType());
             }
             // A null byte array is left out entirely. An empty non-null array is still written as
             // a zero-length field 1, so the reader can tell empty apart from absent.
@@ -331,8 +331,8 @@
         /// through to extension data on read.
         /// </summary>
         private static void Write(vr_app_sns_proto.UserBattleSupportInfo value, ProtoBuf.ProtoWriter dest) {
-            if (((object)value).GetType() != typeof(vr_app_sns_proto.UserBattleSupportInfo)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserBattleSupportInfo), ((object)value).GetType());
+            if (value.GetType() != typeof(vr_app_sns_proto.UserBattleSupportInfo)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserBattleSupportInfo), value.GetType());
             }
             // uuid, member_support and team_support are raw byte arrays. They are written only
             // when non-null, and an empty array still produces a zero-length field.
@@ -489,8 +489,8 @@
         /// only when non-zero. A reader therefore always sees fields 1 and 2 from this writer.
         /// </summary>
         private static void Write(vr_app_sns_proto.UserLikeVideoReq value, ProtoBuf.ProtoWriter dest) {
-            if (((object)value).GetType() != typeof(vr_app_sns_proto.UserLikeVideoReq)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserLikeVideoReq), ((object)value).GetType());
+            if (value.GetType() != typeof(vr_app_sns_proto.UserLikeVideoReq)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserLikeVideoReq), value.GetType());
             }
             uint inner_id = value.inner_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -564,8 +564,8 @@
         /// produces a field.
         /// </summary>
         private static void Write(vr_app_sns_proto.UserLikeVideoRsp value, ProtoBuf.ProtoWriter dest) {
-            if (((object)value).GetType() != typeof(vr_app_sns_proto.UserLikeVideoRsp)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserLikeVideoRsp), ((object)value).GetType());
+            if (value.GetType() != typeof(vr_app_sns_proto.UserLikeVideoRsp)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserLikeVideoRsp), value.GetType());
             }
             uint result = value.result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -610,8 +610,8 @@
         /// historic points encodes to nothing but its extension data.
         /// </summary>
         private static void Write(vr_app_sns_proto.UserPointInfo value, ProtoBuf.ProtoWriter dest) {
-            if (((object)value).GetType() != typeof(vr_app_sns_proto.UserPointInfo)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserPointInfo), ((object)value).GetType());
+            if (value.GetType() != typeof(vr_app_sns_proto.UserPointInfo)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserPointInfo), value.GetType());
             }
             uint cur_point = value.cur_point;
             if (cur_point != 0) {
@@ -673,8 +673,8 @@
         /// known fields.
         /// </summary>
         private static void Write(vr_app_sns_proto.UserPointProfile value, ProtoBuf.ProtoWriter dest) {
-            if (((object)value).GetType() != typeof(vr_app_sns_proto.UserPointProfile)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserPointProfile), ((object)value).GetType());
+            if (value.GetType() != typeof(vr_app_sns_proto.UserPointProfile)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.UserPointProfile), value.GetType());
             }
             uint app_first_login_time = value.app_first_login_time;
             if (app_first_login_time != 0) {

@@ -10,50 +10,50 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static void Write(vr_app_data_proto.vr_app_data_subcmd value, ProtoWriter dest) {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        if ((int)(value) == (int)(1)) {
-            ProtoWriter.WriteInt32((int)1, dest);
-        } else if ((int)(value) == (int)(2)) {
-            ProtoWriter.WriteInt32((int)2, dest);
-        } else if ((int)(value) == (int)(3)) {
-            ProtoWriter.WriteInt32((int)3, dest);
-        } else if ((int)(value) == (int)(4)) {
-            ProtoWriter.WriteInt32((int)4, dest);
-        } else if ((int)(value) == (int)(5)) {
-            ProtoWriter.WriteInt32((int)5, dest);
-        } else if ((int)(value) == (int)(6)) {
-            ProtoWriter.WriteInt32((int)6, dest);
-        } else if ((int)(value) == (int)(7)) {
-            ProtoWriter.WriteInt32((int)7, dest);
-        } else if ((int)(value) == (int)(8)) {
-            ProtoWriter.WriteInt32((int)8, dest);
-        } else if ((int)(value) == (int)(9)) {
-            ProtoWriter.WriteInt32((int)9, dest);
-        } else if ((int)(value) == (int)(10)) {
-            ProtoWriter.WriteInt32((int)10, dest);
-        } else if ((int)(value) == (int)(11)) {
-            ProtoWriter.WriteInt32((int)11, dest);
-        } else if ((int)(value) == (int)(12)) {
-            ProtoWriter.WriteInt32((int)12, dest);
-        } else if ((int)(value) == (int)(13)) {
-            ProtoWriter.WriteInt32((int)13, dest);
-        } else if ((int)(value) == (int)(14)) {
-            ProtoWriter.WriteInt32((int)14, dest);
-        } else if ((int)(value) == (int)(15)) {
-            ProtoWriter.WriteInt32((int)15, dest);
-        } else if ((int)(value) == (int)(16)) {
-            ProtoWriter.WriteInt32((int)16, dest);
-        } else if ((int)(value) == (int)(17)) {
-            ProtoWriter.WriteInt32((int)17, dest);
-        } else if ((int)(value) == (int)(18)) {
-            ProtoWriter.WriteInt32((int)18, dest);
-        } else if ((int)(value) == (int)(19)) {
-            ProtoWriter.WriteInt32((int)19, dest);
-        } else if ((int)(value) == (int)(20)) {
-            ProtoWriter.WriteInt32((int)20, dest);
-        } else if ((int)(value) == (int)(21)) {
-            ProtoWriter.WriteInt32((int)21, dest);
-        } else if ((int)(value) == (int)(22)) {
-            ProtoWriter.WriteInt32((int)22, dest);
+        if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_LIVE_DATA) {
+            ProtoWriter.WriteInt32(1, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_PLAYBACK_LIST) {
+            ProtoWriter.WriteInt32(2, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_CGVID_LIST) {
+            ProtoWriter.WriteInt32(3, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_HERO_RESOURCE) {
+            ProtoWriter.WriteInt32(4, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_HERO_EYE_INFO) {
+            ProtoWriter.WriteInt32(5, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_HERO_POS) {
+            ProtoWriter.WriteInt32(6, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_HERO_HOST_POS) {
+            ProtoWriter.WriteInt32(7, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_ECO_DIFF) {
+            ProtoWriter.WriteInt32(8, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_EXP_DIFF) {
+            ProtoWriter.WriteInt32(9, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_BANPICK_NOTICE) {
+            ProtoWriter.WriteInt32(10, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_BANPIC_INFO) {
+            ProtoWriter.WriteInt32(11, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_BATTLE_BY_INNERID) {
+            ProtoWriter.WriteInt32(12, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_RACE_PLAN) {
+            ProtoWriter.WriteInt32(13, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_RACE_LIST) {
+            ProtoWriter.WriteInt32(14, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_BATTLE_START_NOTICE) {
+            ProtoWriter.WriteInt32(15, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_BATTLE_END_NOTICE) {
+            ProtoWriter.WriteInt32(16, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_CURRENT_LIVE) {
+            ProtoWriter.WriteInt32(17, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_KDA_INFO) {
+            ProtoWriter.WriteInt32(18, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_BATTLE_INFO) {
+            ProtoWriter.WriteInt32(19, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_EQUIP_INFO) {
+            ProtoWriter.WriteInt32(20, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_DB_UPDATE_NOTICE) {
+            ProtoWriter.WriteInt32(21, dest);
+        } else if (value == vr_app_data_proto.vr_app_data_subcmd.SUBCMD_GET_RACE_INFO) {
+            ProtoWriter.WriteInt32(22, dest);
         } else {
             ProtoWriter.ThrowEnumException(dest, value);
         }
@@ -96,19 +96,19 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         return result;
     }
     /// <summary>
-    /// Unlike the subcommand enum, 0 is a valid value here (ERR_NONE) and is written explicitly.
+    /// Unlike the subcommand enum, 0 is a valid value here (SUCCESS) and is written explicitly.
     /// Anything outside 0 to 3 throws.
     /// </summary>
     private static void Write(vr_app_data_proto.vr_app_err_code value, ProtoWriter dest) {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        if ((int)(value) == (int)(0)) {
-            ProtoWriter.WriteInt32((int)0, dest);
-        } else if ((int)(value) == (int)(1)) {
-            ProtoWriter.WriteInt32((int)1, dest);
-        } else if ((int)(value) == (int)(2)) {
-            ProtoWriter.WriteInt32((int)2, dest);
-        } else if ((int)(value) == (int)(3)) {
-            ProtoWriter.WriteInt32((int)3, dest);
+        if (value == vr_app_data_proto.vr_app_err_code.SUCCESS) {
+            ProtoWriter.WriteInt32(0, dest);
+        } else if (value == vr_app_data_proto.vr_app_err_code.DATA_NOT_EXISTS) {
+            ProtoWriter.WriteInt32(1, dest);
+        } else if (value == vr_app_data_proto.vr_app_err_code.PARAM_INVALID) {
+            ProtoWriter.WriteInt32(2, dest);
+        } else if (value == vr_app_data_proto.vr_app_err_code.SVR_INTERNAL_ERROR) {
+            ProtoWriter.WriteInt32(3, dest);
         } else {
             ProtoWriter.ThrowEnumException(dest, value);
         }
@@ -121,7 +121,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             case 1: result = vr_app_data_proto.vr_app_err_code.DATA_NOT_EXISTS; break;
             case 2: result = vr_app_data_proto.vr_app_err_code.PARAM_INVALID; break;
             case 3: result = vr_app_data_proto.vr_app_err_code.SVR_INTERNAL_ERROR; break;
-            // Any token other than 0 to 3 throws, so the default of ERR_NONE set earlier is
+            // Any token other than 0 to 3 throws, so the default of SUCCESS set earlier is
             // returned only when the token is actually 0.
             default: source.ThrowEnumException(typeof(vr_app_data_proto.vr_app_err_code), token); break;
         }
@@ -133,7 +133,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     /// starts at 1, so the two must not be swapped.
     /// </summary>
     private static void Write(vr_app_data_proto.vr_match_info obj, ProtoWriter dest) {
-        if (((global::System.Object)(obj)).GetType() != typeof(vr_app_data_proto.vr_match_info)) TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.vr_match_info), ((global::System.Object)(obj)).GetType());
+        if (obj.GetType() != typeof(vr_app_data_proto.vr_match_info)) TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.vr_match_info), obj.GetType());
         uint oval_supports1 = obj.supports1;
         // A zero tally is left off the wire, and the reader's default restores it as 0. This makes
         // "no supporters" and "field absent" look the same to the receiver.
@@ -218,7 +218,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     /// type read as the other puts each value in the wrong member.
     /// </summary>
     private static void Write(vr_app_data_proto.VRSupportsChange obj, ProtoWriter dest) {
-        if (((global::System.Object)(obj)).GetType() != typeof(vr_app_data_proto.VRSupportsChange)) TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.VRSupportsChange), ((global::System.Object)(obj)).GetType());
+        if (obj.GetType() != typeof(vr_app_data_proto.VRSupportsChange)) TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_data_proto.VRSupportsChange), obj.GetType());
         uint oval_supports1 = obj.supports1;
         if (oval_supports1 != 0u) {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -287,7 +287,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     /// field 1. Field 3 is never written, and a field 3 read in is kept only as extension data.
     /// </summary>
     private static void Write(vr_app_sns_proto.ActStatus obj, ProtoWriter dest) {
-        if (((global::System.Object)(obj)).GetType() != typeof(vr_app_sns_proto.ActStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.ActStatus), ((global::System.Object)(obj)).GetType());
+        if (obj.GetType() != typeof(vr_app_sns_proto.ActStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.ActStatus), obj.GetType());
         uint oval_gift_id = obj.gift_id;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteUInt32(oval_gift_id, dest);
@@ -481,7 +481,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     /// sees them as defaults.
     /// </summary>
     private static void Write(vr_app_sns_proto.ActStatusRoom obj, ProtoWriter dest) {
-        if (((global::System.Object)(obj)).GetType() != typeof(vr_app_sns_proto.ActStatusRoom)) TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.ActStatusRoom), ((global::System.Object)(obj)).GetType());
+        if (obj.GetType() != typeof(vr_app_sns_proto.ActStatusRoom)) TypeModel.ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.ActStatusRoom), obj.GetType());
         uint oval_inner_id = obj.inner_id;
         if (oval_inner_id != 0u) {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

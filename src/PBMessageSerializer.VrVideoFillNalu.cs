@@ -17,7 +17,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         #pragma warning disable CS0168, CS0219, CS1587
         // Only the exact type is accepted. A subclass would have its extra members silently
         // dropped, so it is rejected with an exception before anything is written.
-        if ((object)instance.GetType() != typeof(vr_app_sns_proto.VipUserInfo))
+        if (instance.GetType() != typeof(vr_app_sns_proto.VipUserInfo))
             ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.VipUserInfo), instance.GetType());
             
         // optional string uuid = 1;
@@ -43,7 +43,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             ProtoWriter.WriteBytes(instance.logo_url, dest);
         }
         // optional uint32 support_point = 4 [default = 0];
-        if (instance.support_point != (uint)0)
+        if (instance.support_point != 0)
         {
             // Zero is the declared default, so it is not sent. A reader leaves support_point at
             // its existing value.
@@ -51,7 +51,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             ProtoWriter.WriteUInt32(instance.support_point, dest);
         }
         // optional uint32 rank = 5 [default = 0];
-        if (instance.rank != (uint)0)
+        if (instance.rank != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(instance.rank, dest);
@@ -229,7 +229,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             ProtoWriter.ThrowEnumException(dest, value);
             break;
         case vr_app_sns_proto.vr_app_sns_err_code.SUCCESS:
-            // VASE_OK is 0. It is still written explicitly here, unlike zero-valued uint fields in
+            // SUCCESS is 0. It is still written explicitly here, unlike zero-valued uint fields in
             // the messages.
             ProtoWriter.WriteInt32(0, dest);
             break;
@@ -440,11 +440,11 @@ public sealed partial class PBMessageSerializer : TypeModel
     private static void Write(vr_app_sns_proto.VrVideoInfo instance, ProtoWriter dest)
     {
         #pragma warning disable CS0168, CS0219, CS1587
-        if ((object)instance.GetType() != typeof(vr_app_sns_proto.VrVideoInfo))
+        if (instance.GetType() != typeof(vr_app_sns_proto.VrVideoInfo))
             ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.VrVideoInfo), instance.GetType());
             
         // optional uint32 inner_id = 1;
-        if (instance.inner_id != (uint)0)
+        if (instance.inner_id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(instance.inner_id, dest);
@@ -462,13 +462,13 @@ public sealed partial class PBMessageSerializer : TypeModel
             ProtoWriter.WriteBytes(instance.pic_url, dest);
         }
         // optional uint32 like_num = 4 [default = 0];
-        if (instance.like_num != (uint)0)
+        if (instance.like_num != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(instance.like_num, dest);
         }
         // optional uint32 watch_num = 5 [default = 0];
-        if (instance.watch_num != (uint)0)
+        if (instance.watch_num != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(instance.watch_num, dest);
@@ -614,7 +614,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     private static void Write(vr_app_sns_proto.WatchVideoReportReq instance, ProtoWriter dest)
     {
         #pragma warning disable CS0168, CS0219, CS1587
-        if ((object)instance.GetType() != typeof(vr_app_sns_proto.WatchVideoReportReq))
+        if (instance.GetType() != typeof(vr_app_sns_proto.WatchVideoReportReq))
             ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.WatchVideoReportReq), instance.GetType());
             
         // required uint32 inner_id = 1;
@@ -687,7 +687,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     private static void Write(vr_app_sns_proto.WatchVideoReportRsp instance, ProtoWriter dest)
     {
         #pragma warning disable CS0168, CS0219, CS1587
-        if ((object)instance.GetType() != typeof(vr_app_sns_proto.WatchVideoReportRsp))
+        if (instance.GetType() != typeof(vr_app_sns_proto.WatchVideoReportRsp))
             ThrowUnexpectedSubtype(typeof(vr_app_sns_proto.WatchVideoReportRsp), instance.GetType());
             
         // required uint32 result = 1;
@@ -747,17 +747,17 @@ public sealed partial class PBMessageSerializer : TypeModel
     private static void Write(vr_fill_nalu.FillNALUData instance, ProtoWriter dest)
     {
         #pragma warning disable CS0168, CS0219, CS1587
-        if ((object)instance.GetType() != typeof(vr_fill_nalu.FillNALUData))
+        if (instance.GetType() != typeof(vr_fill_nalu.FillNALUData))
             ThrowUnexpectedSubtype(typeof(vr_fill_nalu.FillNALUData), instance.GetType());
             
         // optional uint32 version = 1;
-        if (instance.version != (uint)0)
+        if (instance.version != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(instance.version, dest);
         }
         // optional uint32 timestamp = 2;
-        if (instance.timestamp != (uint)0)
+        if (instance.timestamp != 0)
         {
             // A timestamp of 0 is not sent, so a reader cannot distinguish it from a missing
             // timestamp.

@@ -45,7 +45,7 @@ namespace herotime_protos
     /// schema declares the same default. Changing either side alone makes an omitted value decode
     /// differently.
     /// </summary>
-    private uint _mcc = (uint)460;
+    private uint _mcc = 460;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"mcc", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((uint)460)]
     public uint mcc
     {
