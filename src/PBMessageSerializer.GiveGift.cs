@@ -28,79 +28,79 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // Only the exact type is serialized; a subclass instance is rejected because its extra
         // members would otherwise be silently dropped.
         if(obj.GetType() != typeof(global::vr_app_sns_proto.GiveGiftUserBroad)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserBroad), obj.GetType());
-		uint args0 = obj.appid;
-        if(args0 != 0)
+		uint appid = obj.appid;
+        if(appid != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(appid, dest);
         }
-		uint args1 = obj.room_id;
-        if(args1 != 0)
+		uint room_id = obj.room_id;
+        if(room_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(room_id, dest);
         }
-		uint args2 = obj.gift_id;
-        if(args2 != 0)
+		uint gift_id = obj.gift_id;
+        if(gift_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(gift_id, dest);
         }
-		uint args3 = obj.target_type;
-        if(args3 != 0)
+		uint target_type = obj.target_type;
+        if(target_type != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(target_type, dest);
         }
 		// An empty but non-null array is still written, as a field with length 0, which is
 		// different from null, which writes nothing.
-		byte[] args4 = obj.gift_target;
-        if(args4 != null)
+		byte[] gift_target = obj.gift_target;
+        if(gift_target != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args4, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(gift_target, dest);
         }
-		uint args5 = obj.battle_id;
-        if(args5 != 0)
+		uint battle_id = obj.battle_id;
+        if(battle_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args5, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(battle_id, dest);
         }
-		uint args6 = obj.world_id;
-        if(args6 != 0)
+		uint world_id = obj.world_id;
+        if(world_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args6, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(world_id, dest);
         }
-		byte[] args7 = obj.nick;
-        if(args7 != null)
+		byte[] nick = obj.nick;
+        if(nick != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args7, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(nick, dest);
         }
-		byte[] args8 = obj.logo_url;
-        if(args8 != null)
+		byte[] logo_url = obj.logo_url;
+        if(logo_url != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args8, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(logo_url, dest);
         }
-		byte[] args9 = obj.uuid;
-        if(args9 != null)
+		byte[] uuid = obj.uuid;
+        if(uuid != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args9, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(uuid, dest);
         }
-		uint args10 = obj.inner_id;
-        if(args10 != 0)
+		uint inner_id = obj.inner_id;
+        if(inner_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(inner_id, dest);
         }
-		byte[] args11 = obj.user_team;
-        if(args11 != null)
+		byte[] user_team = obj.user_team;
+        if(user_team != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args11, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(user_team, dest);
         }
         // Unknown fields kept from an earlier read are written back after the known ones, so data
         // from a newer peer survives a round trip.
@@ -113,7 +113,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static global::vr_app_sns_proto.GiveGiftUserBroad Read(global::vr_app_sns_proto.GiveGiftUserBroad obj, global::ProtoBuf.ProtoReader source)
     {
-		int num; byte[] args;
+		int num; byte[] bytes;
         // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop;
         // fields can arrive in any order and a repeated tag overwrites the earlier value.
         while((num = source.ReadFieldHeader()) > 0)
@@ -150,10 +150,10 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                     // AppendBytes appends to whatever gift_target already holds, so reading into
                     // an existing object with this field set concatenates the bytes instead of
                     // replacing them.
-                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.gift_target, source);
+                    bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.gift_target, source);
                     // The field is only replaced when AppendBytes returns an array, so a null
                     // result keeps the previous value.
-                    if(args != null) obj.gift_target = args;
+                    if(bytes != null) obj.gift_target = bytes;
                     break;
                 }
                 case 6:
@@ -171,22 +171,22 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case 8:
                 {
                     if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.nick, source);
-                    if(args != null) obj.nick = args;
+                    bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.nick, source);
+                    if(bytes != null) obj.nick = bytes;
                     break;
                 }
                 case 9:
                 {
                     if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.logo_url, source);
-                    if(args != null) obj.logo_url = args;
+                    bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.logo_url, source);
+                    if(bytes != null) obj.logo_url = bytes;
                     break;
                 }
                 case 10:
                 {
                     if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.uuid, source);
-                    if(args != null) obj.uuid = args;
+                    bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.uuid, source);
+                    if(bytes != null) obj.uuid = bytes;
                     break;
                 }
                 case 11:
@@ -198,8 +198,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case 12:
                 {
                     if(obj==null) { global::vr_app_sns_proto.GiveGiftUserBroad tmp = new global::vr_app_sns_proto.GiveGiftUserBroad(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.user_team, source);
-                    if(args != null) obj.user_team = args;
+                    bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.user_team, source);
+                    if(bytes != null) obj.user_team = bytes;
                     break;
                 }
                 // Unrecognised tags are stored as extension data on obj instead of failing the
@@ -225,86 +225,86 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     private static void Write(global::vr_app_sns_proto.GiveGiftUserReq obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(global::vr_app_sns_proto.GiveGiftUserReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserReq), obj.GetType());
-		uint args0 = obj.appid;
-        if(args0 != 0)
+		uint appid = obj.appid;
+        if(appid != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(appid, dest);
         }
-		uint args1 = obj.room_id;
+		uint room_id = obj.room_id;
         // room_id is written even when it is 0, unlike appid, so the field is always on the wire;
         // making it conditional would change the encoded bytes and lose the difference between
         // "absent" and "zero" for any reader that checks presence.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
-		uint args2 = obj.gift_id;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(room_id, dest);
+		uint gift_id = obj.gift_id;
         // gift_id is also written unconditionally, so a request with gift_id 0 still carries field
         // 3; keep this in step with room_id if the required fields change.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
-		uint args3 = obj.target_type;
-        if(args3 != 0)
+        global::ProtoBuf.ProtoWriter.WriteUInt32(gift_id, dest);
+		uint target_type = obj.target_type;
+        if(target_type != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(target_type, dest);
         }
-		byte[] args4 = obj.gift_target;
-        if(args4 != null)
+		byte[] gift_target = obj.gift_target;
+        if(gift_target != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args4, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(gift_target, dest);
         }
-		byte[] args5 = obj.nick;
-        if(args5 != null)
+		byte[] nick = obj.nick;
+        if(nick != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args5, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(nick, dest);
         }
-		byte[] args6 = obj.logo_url;
-        if(args6 != null)
+		byte[] logo_url = obj.logo_url;
+        if(logo_url != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args6, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(logo_url, dest);
         }
-		uint args7 = obj.battle_id;
-        if(args7 != 0)
+		uint battle_id = obj.battle_id;
+        if(battle_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args7, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(battle_id, dest);
         }
-		uint args8 = obj.world_id;
-        if(args8 != 0)
+		uint world_id = obj.world_id;
+        if(world_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args8, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(world_id, dest);
         }
 		// target_team exists only on the request and goes out as field 10; in the broadcast, tag
 		// 10 is uuid.
-		byte[] args9 = obj.target_team;
-        if(args9 != null)
+		byte[] target_team = obj.target_team;
+        if(target_team != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args9, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(target_team, dest);
         }
-		uint args10 = obj.inner_id;
-        if(args10 != 0)
+		uint inner_id = obj.inner_id;
+        if(inner_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(inner_id, dest);
         }
 		// user_type is carried as a plain uint here, and 0 is omitted like the other optional
 		// numbers.
-		uint args11 = obj.user_type;
-        if(args11 != 0)
+		uint user_type = obj.user_type;
+        if(user_type != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args11, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(user_type, dest);
         }
-		byte[] args12 = obj.user_team;
-        if(args12 != null)
+		byte[] user_team = obj.user_team;
+        if(user_team != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args12, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(user_team, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -316,7 +316,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static global::vr_app_sns_proto.GiveGiftUserReq Read(global::vr_app_sns_proto.GiveGiftUserReq obj, global::ProtoBuf.ProtoReader source)
     {
-		int num; byte[] args;
+		int num; byte[] bytes;
         while((num = source.ReadFieldHeader()) > 0)
         {
             switch(num)
@@ -350,22 +350,22 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                     if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
                     // As with the other byte fields, an already populated gift_target is appended
                     // to rather than overwritten.
-                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.gift_target, source);
-                    if(args != null) obj.gift_target = args;
+                    bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.gift_target, source);
+                    if(bytes != null) obj.gift_target = bytes;
                     break;
                 }
                 case 6:
                 {
                     if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.nick, source);
-                    if(args != null) obj.nick = args;
+                    bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.nick, source);
+                    if(bytes != null) obj.nick = bytes;
                     break;
                 }
                 case 7:
                 {
                     if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.logo_url, source);
-                    if(args != null) obj.logo_url = args;
+                    bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.logo_url, source);
+                    if(bytes != null) obj.logo_url = bytes;
                     break;
                 }
                 case 8:
@@ -383,8 +383,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case 10:
                 {
                     if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.target_team, source);
-                    if(args != null) obj.target_team = args;
+                    bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.target_team, source);
+                    if(bytes != null) obj.target_team = bytes;
                     break;
                 }
                 case 11:
@@ -402,8 +402,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case 13:
                 {
                     if(obj==null) { global::vr_app_sns_proto.GiveGiftUserReq tmp = new global::vr_app_sns_proto.GiveGiftUserReq(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-                    args = global::ProtoBuf.ProtoReader.AppendBytes(obj.user_team, source);
-                    if(args != null) obj.user_team = args;
+                    bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.user_team, source);
+                    if(bytes != null) obj.user_team = bytes;
                     break;
                 }
                 default:
@@ -425,16 +425,16 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     private static void Write(global::vr_app_sns_proto.GiveGiftUserRsp obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(global::vr_app_sns_proto.GiveGiftUserRsp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGiftUserRsp), obj.GetType());
-		uint args0 = obj.result;
+		uint result = obj.result;
         // result is always emitted, even when 0, so a reply always contains field 1 and a reader
         // can tell a zero result from a missing one; cur_point, by contrast, is dropped when 0.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
-		uint args1 = obj.cur_point;
-        if(args1 != 0)
+        global::ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
+		uint cur_point = obj.cur_point;
+        if(cur_point != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(cur_point, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -481,112 +481,112 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     private static void Write(global::vr_app_sns_proto.GiveGroupGiftUserBroad obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(global::vr_app_sns_proto.GiveGroupGiftUserBroad)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::vr_app_sns_proto.GiveGroupGiftUserBroad), obj.GetType());
-		uint args0 = obj.appid;
-        if(args0 != 0)
+		uint appid = obj.appid;
+        if(appid != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args0, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(appid, dest);
         }
-		uint args1 = obj.room_id;
-        if(args1 != 0)
+		uint room_id = obj.room_id;
+        if(room_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args1, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(room_id, dest);
         }
-		uint args2 = obj.gift_id;
-        if(args2 != 0)
+		uint gift_id = obj.gift_id;
+        if(gift_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args2, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(gift_id, dest);
         }
-		uint args3 = obj.target_type;
-        if(args3 != 0)
+		uint target_type = obj.target_type;
+        if(target_type != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args3, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(target_type, dest);
         }
-		byte[] args4 = obj.gift_target;
-        if(args4 != null)
+		byte[] gift_target = obj.gift_target;
+        if(gift_target != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args4, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(gift_target, dest);
         }
-		byte[] args5 = obj.nick;
-        if(args5 != null)
+		byte[] nick = obj.nick;
+        if(nick != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args5, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(nick, dest);
         }
-		byte[] args6 = obj.logo_url;
-        if(args6 != null)
+		byte[] logo_url = obj.logo_url;
+        if(logo_url != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args6, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(logo_url, dest);
         }
-		byte[] args7 = obj.uuid;
-        if(args7 != null)
+		byte[] uuid = obj.uuid;
+        if(uuid != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args7, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(uuid, dest);
         }
-		uint args8 = obj.inner_id;
-        if(args8 != 0)
+		uint inner_id = obj.inner_id;
+        if(inner_id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args8, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(inner_id, dest);
         }
 		// total_point and total_user_num are dropped when 0, so a group with no points or users
 		// yet sends neither field.
-		uint args9 = obj.total_point;
-        if(args9 != 0)
+		uint total_point = obj.total_point;
+        if(total_point != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args9, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(total_point, dest);
         }
-		uint args10 = obj.total_user_num;
-        if(args10 != 0)
+		uint total_user_num = obj.total_user_num;
+        if(total_user_num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args10, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(total_user_num, dest);
         }
 		// status is cast to int and written with WriteInt32, not WriteUInt32 like the other
 		// varints, so a negative value takes the full ten-byte varint form; keep the reader on
 		// ReadInt32 to match.
-		int args11 = obj.status;
-        if(args11 != 0)
+		int status = obj.status;
+        if(status != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(args11, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(status, dest);
         }
 		// start_time is written as a 32-bit unsigned varint, and 0 is treated as unset and
 		// omitted.
-		uint args12 = obj.start_time;
-        if(args12 != 0)
+		uint start_time = obj.start_time;
+        if(start_time != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args12, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(start_time, dest);
         }
-		uint args13 = obj.user_type;
-        if(args13 != 0)
+		uint user_type = obj.user_type;
+        if(user_type != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(args13, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(user_type, dest);
         }
-		byte[] args14 = obj.user_team;
-        if(args14 != null)
+		byte[] user_team = obj.user_team;
+        if(user_team != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(args14, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(user_team, dest);
         }
 		// Each ActUserInfo in user_list becomes its own repeated field 16, length-delimited; a
 		// null list writes nothing and an empty list also writes nothing, so a reader cannot tell
 		// the two apart.
-		System.Collections.Generic.List<global::vr_app_sns_proto.ActUserInfo> args15 = obj.user_list;
-        if(args15 != null)
+		System.Collections.Generic.List<global::vr_app_sns_proto.ActUserInfo> user_list = obj.user_list;
+        if(user_list != null)
         {
             // List order is kept on the wire, so a reader that appends repeated fields rebuilds
             // the list in the same order.
-            foreach(global::vr_app_sns_proto.ActUserInfo loopIndex15 in args15)
+            foreach(global::vr_app_sns_proto.ActUserInfo loopIndex15 in user_list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
                 // StartSubItem must come before the nested Write and EndSubItem after it, so the

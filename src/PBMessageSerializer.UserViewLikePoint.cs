@@ -9,89 +9,89 @@
         /// on the first field and registered with NoteObject so reader tracking sees it. An empty
         /// stream still returns a new default instance, never null.
         /// </summary>
-        private static vr_app_sns_proto.SetUserViewActReq Read(vr_app_sns_proto.SetUserViewActReq encoded, ProtoBuf.ProtoReader source) {
+        private static vr_app_sns_proto.SetUserViewActReq Read(vr_app_sns_proto.SetUserViewActReq value, ProtoBuf.ProtoReader source) {
             int num;
             // ReadFieldHeader returns 0 at the end of this message, which ends the loop. Field
             // numbers are positive, so any header ends up in one of the branches below.
             while ((num = source.ReadFieldHeader()) > 0) {
                 uint num2;
                 if (num == 1) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.SetUserViewActReq instance = new vr_app_sns_proto.SetUserViewActReq();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        encoded = instance;
+                        value = instance;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.appid = num2;
+                    value.appid = num2;
                     continue;
                 }
                 if (num == 2) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.SetUserViewActReq instance2 = new vr_app_sns_proto.SetUserViewActReq();
                         ProtoBuf.ProtoReader.NoteObject(instance2, source);
-                        encoded = instance2;
+                        value = instance2;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.start_time = num2;
+                    value.start_time = num2;
                     continue;
                 }
                 if (num == 3) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.SetUserViewActReq instance3 = new vr_app_sns_proto.SetUserViewActReq();
                         ProtoBuf.ProtoReader.NoteObject(instance3, source);
-                        encoded = instance3;
+                        value = instance3;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.online_time = num2;
+                    value.online_time = num2;
                     continue;
                 }
                 if (num == 4) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.SetUserViewActReq instance4 = new vr_app_sns_proto.SetUserViewActReq();
                         ProtoBuf.ProtoReader.NoteObject(instance4, source);
-                        encoded = instance4;
+                        value = instance4;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.game_id = num2;
+                    value.game_id = num2;
                     continue;
                 }
                 if (num == 5) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.SetUserViewActReq instance5 = new vr_app_sns_proto.SetUserViewActReq();
                         ProtoBuf.ProtoReader.NoteObject(instance5, source);
-                        encoded = instance5;
+                        value = instance5;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.battle_id = num2;
+                    value.battle_id = num2;
                     continue;
                 }
                 if (num == 6) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.SetUserViewActReq instance6 = new vr_app_sns_proto.SetUserViewActReq();
                         ProtoBuf.ProtoReader.NoteObject(instance6, source);
-                        encoded = instance6;
+                        value = instance6;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.world_id = num2;
+                    value.world_id = num2;
                     continue;
                 }
                 // An unrecognised field number is kept as extension data rather than being
                 // dropped, so it is written out again on the next Write.
-                if (encoded == null) {
+                if (value == null) {
                     vr_app_sns_proto.SetUserViewActReq instance7 = new vr_app_sns_proto.SetUserViewActReq();
                     ProtoBuf.ProtoReader.NoteObject(instance7, source);
-                    encoded = instance7;
+                    value = instance7;
                 }
-                source.AppendExtensionData(encoded);
+                source.AppendExtensionData(value);
             }
             // Reached when the stream held no fields at all. The caller still gets a non-null
             // object with every field at its default.
-            if (encoded == null) {
+            if (value == null) {
                 vr_app_sns_proto.SetUserViewActReq instance8 = new vr_app_sns_proto.SetUserViewActReq();
                 ProtoBuf.ProtoReader.NoteObject(instance8, source);
-                encoded = instance8;
+                value = instance8;
             }
-            return encoded;
+            return value;
         }
 
         private static void Write(vr_app_sns_proto.SetUserViewActRsp value, ProtoBuf.ProtoWriter dest) {
@@ -128,53 +128,53 @@
         /// Same lazy-create, last-wins decoding as the request. Field 1 is decoded like the others
         /// even though Write always emits it, so a stream without it still yields result 0.
         /// </summary>
-        private static vr_app_sns_proto.SetUserViewActRsp Read(vr_app_sns_proto.SetUserViewActRsp encoded, ProtoBuf.ProtoReader source) {
+        private static vr_app_sns_proto.SetUserViewActRsp Read(vr_app_sns_proto.SetUserViewActRsp value, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 uint num2;
                 if (num == 1) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.SetUserViewActRsp instance = new vr_app_sns_proto.SetUserViewActRsp();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        encoded = instance;
+                        value = instance;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.result = num2;
+                    value.result = num2;
                     continue;
                 }
                 if (num == 2) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.SetUserViewActRsp instance2 = new vr_app_sns_proto.SetUserViewActRsp();
                         ProtoBuf.ProtoReader.NoteObject(instance2, source);
-                        encoded = instance2;
+                        value = instance2;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.point_amount = num2;
+                    value.point_amount = num2;
                     continue;
                 }
                 if (num == 3) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.SetUserViewActRsp instance3 = new vr_app_sns_proto.SetUserViewActRsp();
                         ProtoBuf.ProtoReader.NoteObject(instance3, source);
-                        encoded = instance3;
+                        value = instance3;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.svr_cfg_time = num2;
+                    value.svr_cfg_time = num2;
                     continue;
                 }
-                if (encoded == null) {
+                if (value == null) {
                     vr_app_sns_proto.SetUserViewActRsp instance4 = new vr_app_sns_proto.SetUserViewActRsp();
                     ProtoBuf.ProtoReader.NoteObject(instance4, source);
-                    encoded = instance4;
+                    value = instance4;
                 }
-                source.AppendExtensionData(encoded);
+                source.AppendExtensionData(value);
             }
-            if (encoded == null) {
+            if (value == null) {
                 vr_app_sns_proto.SetUserViewActRsp instance5 = new vr_app_sns_proto.SetUserViewActRsp();
                 ProtoBuf.ProtoReader.NoteObject(instance5, source);
-                encoded = instance5;
+                value = instance5;
             }
-            return encoded;
+            return value;
         }
 
         /// <summary>
@@ -275,55 +275,55 @@
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
-        private static vr_app_sns_proto.TeamPoint Read(vr_app_sns_proto.TeamPoint encoded, ProtoBuf.ProtoReader source) {
+        private static vr_app_sns_proto.TeamPoint Read(vr_app_sns_proto.TeamPoint value, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (num == 1) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.TeamPoint instance = new vr_app_sns_proto.TeamPoint();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        encoded = instance;
+                        value = instance;
                     }
                     // AppendBytes is given the current array, so a repeated field 1 adds to the
                     // existing bytes instead of replacing them. This differs from the uint fields,
                     // where the last value wins.
-                    byte[] bytes = ProtoBuf.ProtoReader.AppendBytes(encoded.team_name, source);
+                    byte[] bytes = ProtoBuf.ProtoReader.AppendBytes(value.team_name, source);
                     // Assigned only when non-null, so team_name stays as it was if the reader
                     // yields no array.
                     if (bytes != null) {
-                        encoded.team_name = bytes;
+                        value.team_name = bytes;
                     }
                 } else if (num == 2) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.TeamPoint instance2 = new vr_app_sns_proto.TeamPoint();
                         ProtoBuf.ProtoReader.NoteObject(instance2, source);
-                        encoded = instance2;
+                        value = instance2;
                     }
                     uint num2 = source.ReadUInt32();
-                    encoded.team_point = num2;
+                    value.team_point = num2;
                 } else if (num == 3) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.TeamPoint instance3 = new vr_app_sns_proto.TeamPoint();
                         ProtoBuf.ProtoReader.NoteObject(instance3, source);
-                        encoded = instance3;
+                        value = instance3;
                     }
                     uint num3 = source.ReadUInt32();
-                    encoded.update_time = num3;
+                    value.update_time = num3;
                 } else {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.TeamPoint instance4 = new vr_app_sns_proto.TeamPoint();
                         ProtoBuf.ProtoReader.NoteObject(instance4, source);
-                        encoded = instance4;
+                        value = instance4;
                     }
-                    source.AppendExtensionData(encoded);
+                    source.AppendExtensionData(value);
                 }
             }
-            if (encoded == null) {
+            if (value == null) {
                 vr_app_sns_proto.TeamPoint instance5 = new vr_app_sns_proto.TeamPoint();
                 ProtoBuf.ProtoReader.NoteObject(instance5, source);
-                encoded = instance5;
+                value = instance5;
             }
-            return encoded;
+            return value;
         }
 
         /// <summary>
@@ -384,104 +384,104 @@
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
-        private static vr_app_sns_proto.UserBattleSupportInfo Read(vr_app_sns_proto.UserBattleSupportInfo encoded, ProtoBuf.ProtoReader source) {
+        private static vr_app_sns_proto.UserBattleSupportInfo Read(vr_app_sns_proto.UserBattleSupportInfo value, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (num == 1) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserBattleSupportInfo instance = new vr_app_sns_proto.UserBattleSupportInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        encoded = instance;
+                        value = instance;
                     }
                     // Repeated occurrences of field 1 concatenate into uuid. The same happens for
                     // member_support (field 6) and team_support (field 9) below.
-                    byte[] bytes = ProtoBuf.ProtoReader.AppendBytes(encoded.uuid, source);
+                    byte[] bytes = ProtoBuf.ProtoReader.AppendBytes(value.uuid, source);
                     if (bytes != null) {
-                        encoded.uuid = bytes;
+                        value.uuid = bytes;
                     }
                 } else if (num == 2) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserBattleSupportInfo instance2 = new vr_app_sns_proto.UserBattleSupportInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance2, source);
-                        encoded = instance2;
+                        value = instance2;
                     }
                     uint num2 = source.ReadUInt32();
-                    encoded.appid = num2;
+                    value.appid = num2;
                 } else if (num == 3) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserBattleSupportInfo instance3 = new vr_app_sns_proto.UserBattleSupportInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance3, source);
-                        encoded = instance3;
+                        value = instance3;
                     }
                     uint num3 = source.ReadUInt32();
-                    encoded.battle_id = num3;
+                    value.battle_id = num3;
                 } else if (num == 4) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserBattleSupportInfo instance4 = new vr_app_sns_proto.UserBattleSupportInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance4, source);
-                        encoded = instance4;
+                        value = instance4;
                     }
                     uint num4 = source.ReadUInt32();
-                    encoded.world_id = num4;
+                    value.world_id = num4;
                 } else if (num == 6) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserBattleSupportInfo instance5 = new vr_app_sns_proto.UserBattleSupportInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance5, source);
-                        encoded = instance5;
+                        value = instance5;
                     }
-                    byte[] bytes2 = ProtoBuf.ProtoReader.AppendBytes(encoded.member_support, source);
+                    byte[] bytes2 = ProtoBuf.ProtoReader.AppendBytes(value.member_support, source);
                     if (bytes2 != null) {
-                        encoded.member_support = bytes2;
+                        value.member_support = bytes2;
                     }
                 } else if (num == 7) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserBattleSupportInfo instance6 = new vr_app_sns_proto.UserBattleSupportInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance6, source);
-                        encoded = instance6;
+                        value = instance6;
                     }
                     uint num5 = source.ReadUInt32();
-                    encoded.support_point = num5;
+                    value.support_point = num5;
                 } else if (num == 8) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserBattleSupportInfo instance7 = new vr_app_sns_proto.UserBattleSupportInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance7, source);
-                        encoded = instance7;
+                        value = instance7;
                     }
                     uint num6 = source.ReadUInt32();
-                    encoded.user_rank = num6;
+                    value.user_rank = num6;
                 } else if (num == 9) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserBattleSupportInfo instance8 = new vr_app_sns_proto.UserBattleSupportInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance8, source);
-                        encoded = instance8;
+                        value = instance8;
                     }
-                    byte[] bytes3 = ProtoBuf.ProtoReader.AppendBytes(encoded.team_support, source);
+                    byte[] bytes3 = ProtoBuf.ProtoReader.AppendBytes(value.team_support, source);
                     if (bytes3 != null) {
-                        encoded.team_support = bytes3;
+                        value.team_support = bytes3;
                     }
                 } else if (num == 10) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserBattleSupportInfo instance9 = new vr_app_sns_proto.UserBattleSupportInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance9, source);
-                        encoded = instance9;
+                        value = instance9;
                     }
                     uint num7 = source.ReadUInt32();
-                    encoded.inner_id = num7;
+                    value.inner_id = num7;
                 } else {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserBattleSupportInfo instance10 = new vr_app_sns_proto.UserBattleSupportInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance10, source);
-                        encoded = instance10;
+                        value = instance10;
                     }
-                    source.AppendExtensionData(encoded);
+                    source.AppendExtensionData(value);
                 }
             }
-            if (encoded == null) {
+            if (value == null) {
                 vr_app_sns_proto.UserBattleSupportInfo instance11 = new vr_app_sns_proto.UserBattleSupportInfo();
                 ProtoBuf.ProtoReader.NoteObject(instance11, source);
-                encoded = instance11;
+                value = instance11;
             }
-            return encoded;
+            return value;
         }
 
         /// <summary>
@@ -510,53 +510,53 @@
         /// A decoded request missing fields 1 or 2 is not rejected. They simply stay at zero, so
         /// callers cannot tell whether a zero was sent or the field was missing.
         /// </summary>
-        private static vr_app_sns_proto.UserLikeVideoReq Read(vr_app_sns_proto.UserLikeVideoReq encoded, ProtoBuf.ProtoReader source) {
+        private static vr_app_sns_proto.UserLikeVideoReq Read(vr_app_sns_proto.UserLikeVideoReq value, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 uint num2;
                 if (num == 1) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserLikeVideoReq instance = new vr_app_sns_proto.UserLikeVideoReq();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        encoded = instance;
+                        value = instance;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.inner_id = num2;
+                    value.inner_id = num2;
                     continue;
                 }
                 if (num == 2) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserLikeVideoReq instance2 = new vr_app_sns_proto.UserLikeVideoReq();
                         ProtoBuf.ProtoReader.NoteObject(instance2, source);
-                        encoded = instance2;
+                        value = instance2;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.game_id = num2;
+                    value.game_id = num2;
                     continue;
                 }
                 if (num == 3) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserLikeVideoReq instance3 = new vr_app_sns_proto.UserLikeVideoReq();
                         ProtoBuf.ProtoReader.NoteObject(instance3, source);
-                        encoded = instance3;
+                        value = instance3;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.user_id = num2;
+                    value.user_id = num2;
                     continue;
                 }
-                if (encoded == null) {
+                if (value == null) {
                     vr_app_sns_proto.UserLikeVideoReq instance4 = new vr_app_sns_proto.UserLikeVideoReq();
                     ProtoBuf.ProtoReader.NoteObject(instance4, source);
-                    encoded = instance4;
+                    value = instance4;
                 }
-                source.AppendExtensionData(encoded);
+                source.AppendExtensionData(value);
             }
-            if (encoded == null) {
+            if (value == null) {
                 vr_app_sns_proto.UserLikeVideoReq instance5 = new vr_app_sns_proto.UserLikeVideoReq();
                 ProtoBuf.ProtoReader.NoteObject(instance5, source);
-                encoded = instance5;
+                value = instance5;
             }
-            return encoded;
+            return value;
         }
 
         /// <summary>
@@ -577,32 +577,32 @@
         /// Extra fields from a newer peer are kept as extension data, so they survive a decode and
         /// re-encode cycle.
         /// </summary>
-        private static vr_app_sns_proto.UserLikeVideoRsp Read(vr_app_sns_proto.UserLikeVideoRsp encoded, ProtoBuf.ProtoReader source) {
+        private static vr_app_sns_proto.UserLikeVideoRsp Read(vr_app_sns_proto.UserLikeVideoRsp value, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (num == 1) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserLikeVideoRsp instance = new vr_app_sns_proto.UserLikeVideoRsp();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        encoded = instance;
+                        value = instance;
                     }
                     uint num2 = source.ReadUInt32();
-                    encoded.result = num2;
+                    value.result = num2;
                 } else {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserLikeVideoRsp instance2 = new vr_app_sns_proto.UserLikeVideoRsp();
                         ProtoBuf.ProtoReader.NoteObject(instance2, source);
-                        encoded = instance2;
+                        value = instance2;
                     }
-                    source.AppendExtensionData(encoded);
+                    source.AppendExtensionData(value);
                 }
             }
-            if (encoded == null) {
+            if (value == null) {
                 vr_app_sns_proto.UserLikeVideoRsp instance3 = new vr_app_sns_proto.UserLikeVideoRsp();
                 ProtoBuf.ProtoReader.NoteObject(instance3, source);
-                encoded = instance3;
+                value = instance3;
             }
-            return encoded;
+            return value;
         }
 
         /// <summary>
@@ -629,43 +629,43 @@
         /// <summary>
         /// Last value wins for cur_point and his_point if either field repeats.
         /// </summary>
-        private static vr_app_sns_proto.UserPointInfo Read(vr_app_sns_proto.UserPointInfo encoded, ProtoBuf.ProtoReader source) {
+        private static vr_app_sns_proto.UserPointInfo Read(vr_app_sns_proto.UserPointInfo value, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 uint num2;
                 if (num == 1) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserPointInfo instance = new vr_app_sns_proto.UserPointInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        encoded = instance;
+                        value = instance;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.cur_point = num2;
+                    value.cur_point = num2;
                     continue;
                 }
                 if (num == 2) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserPointInfo instance2 = new vr_app_sns_proto.UserPointInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance2, source);
-                        encoded = instance2;
+                        value = instance2;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.his_point = num2;
+                    value.his_point = num2;
                     continue;
                 }
-                if (encoded == null) {
+                if (value == null) {
                     vr_app_sns_proto.UserPointInfo instance3 = new vr_app_sns_proto.UserPointInfo();
                     ProtoBuf.ProtoReader.NoteObject(instance3, source);
-                    encoded = instance3;
+                    value = instance3;
                 }
-                source.AppendExtensionData(encoded);
+                source.AppendExtensionData(value);
             }
-            if (encoded == null) {
+            if (value == null) {
                 vr_app_sns_proto.UserPointInfo instance4 = new vr_app_sns_proto.UserPointInfo();
                 ProtoBuf.ProtoReader.NoteObject(instance4, source);
-                encoded = instance4;
+                value = instance4;
             }
-            return encoded;
+            return value;
         }
 
         /// <summary>
@@ -708,72 +708,72 @@
         /// Decodes fields 1 to 5 in any order, and the last occurrence of each wins. An empty
         /// stream yields a default profile.
         /// </summary>
-        private static vr_app_sns_proto.UserPointProfile Read(vr_app_sns_proto.UserPointProfile encoded, ProtoBuf.ProtoReader source) {
+        private static vr_app_sns_proto.UserPointProfile Read(vr_app_sns_proto.UserPointProfile value, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 uint num2;
                 if (num == 1) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserPointProfile instance = new vr_app_sns_proto.UserPointProfile();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        encoded = instance;
+                        value = instance;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.app_first_login_time = num2;
+                    value.app_first_login_time = num2;
                     continue;
                 }
                 if (num == 2) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserPointProfile instance2 = new vr_app_sns_proto.UserPointProfile();
                         ProtoBuf.ProtoReader.NoteObject(instance2, source);
-                        encoded = instance2;
+                        value = instance2;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.today_first_login_time = num2;
+                    value.today_first_login_time = num2;
                     continue;
                 }
                 if (num == 3) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserPointProfile instance3 = new vr_app_sns_proto.UserPointProfile();
                         ProtoBuf.ProtoReader.NoteObject(instance3, source);
-                        encoded = instance3;
+                        value = instance3;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.watch_video_update_time = num2;
+                    value.watch_video_update_time = num2;
                     continue;
                 }
                 if (num == 4) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserPointProfile instance4 = new vr_app_sns_proto.UserPointProfile();
                         ProtoBuf.ProtoReader.NoteObject(instance4, source);
-                        encoded = instance4;
+                        value = instance4;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.update_time = num2;
+                    value.update_time = num2;
                     continue;
                 }
                 if (num == 5) {
-                    if (encoded == null) {
+                    if (value == null) {
                         vr_app_sns_proto.UserPointProfile instance5 = new vr_app_sns_proto.UserPointProfile();
                         ProtoBuf.ProtoReader.NoteObject(instance5, source);
-                        encoded = instance5;
+                        value = instance5;
                     }
                     num2 = source.ReadUInt32();
-                    encoded.today_watch_video_time = num2;
+                    value.today_watch_video_time = num2;
                     continue;
                 }
-                if (encoded == null) {
+                if (value == null) {
                     vr_app_sns_proto.UserPointProfile instance6 = new vr_app_sns_proto.UserPointProfile();
                     ProtoBuf.ProtoReader.NoteObject(instance6, source);
-                    encoded = instance6;
+                    value = instance6;
                 }
-                source.AppendExtensionData(encoded);
+                source.AppendExtensionData(value);
             }
-            if (encoded == null) {
+            if (value == null) {
                 vr_app_sns_proto.UserPointProfile instance7 = new vr_app_sns_proto.UserPointProfile();
                 ProtoBuf.ProtoReader.NoteObject(instance7, source);
-                encoded = instance7;
+                value = instance7;
             }
-            return encoded;
+            return value;
         }
     }
